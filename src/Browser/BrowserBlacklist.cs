@@ -1,0 +1,69 @@
+/*
+ * Binds the Java block-list matcher so that Java calls to matches reach the managed Matches
+ * implementation. When Java invokes matches, the registered callback turns both raw JNI handles
+ * into managed wrappers and returns the result of Matches as a bool. The class reference and the
+ * callback delegate are each created once and cached in static fields shared by all instances.
+ */
+using System;
+
+using Android.Runtime;
+
+namespace OpenId.AppAuth.Browser {
+	/// <summary>
+	/// Specifies a list of <see cref="IBrowserMatcher" />s that should be ignored. All matching
+	///  browsers are filtered out of the list before
+	/// a <see cref="BrowserDescriptor" /> is selected.
+	/// </summary>
+	// Metadata.xml XPath class reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='BrowserBlacklist']"
+	[global::Android.Runtime.Register ("net/openid/appauth/browser/BrowserBlacklist", DoNotGenerateAcw=true)]
+	public partial class BrowserBlacklist : global::Java.Lang.Object, global::OpenId.AppAuth.Browser.IBrowserMatcher {
+
+		internal new static IntPtr java_class_handle;
+		static IntPtr id_ctor_arrayLnet_openid_appauth_browser_BrowserMatcher_;
+
+		static Delegate cb_matches_Lnet_openid_appauth_browser_BrowserDescriptor_;
+#pragma warning disable 0169
+		static Delegate GetMatches_Lnet_openid_appauth_browser_BrowserDescriptor_Handler ()
+		{
+			// The delegate is built on first request and cached, so every registration reuses one
+			// wrapped instance; JNINativeWrapper wraps it so the runtime can handle exceptions
+			// thrown during the call.
+			if (cb_matches_Lnet_openid_appauth_browser_BrowserDescriptor_ == null)
+				cb_matches_Lnet_openid_appauth_browser_BrowserDescriptor_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_Matches_Lnet_openid_appauth_browser_BrowserDescriptor_);
+			return cb_matches_Lnet_openid_appauth_browser_BrowserDescriptor_;
+		}
+
+		static bool n_Matches_Lnet_openid_appauth_browser_BrowserDescriptor_ (IntPtr jnienv, IntPtr native__this, IntPtr native_descriptor)
+		{
+			// Both handles use DoNotTransfer because they belong to the calling Java frame; taking
+			// ownership would release references that Java still holds.
+			global::OpenId.AppAuth.Browser.BrowserBlacklist __this = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.BrowserBlacklist> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::OpenId.AppAuth.Browser.BrowserDescriptor descriptor = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.BrowserDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
+			bool __ret = __this.Matches (descriptor);
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_;
+
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("net/openid/appauth/browser/BrowserBlacklist", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (BrowserBlacklist); }
+		}
+
+		/// <summary>
+		/// The runtime calls this to wrap a Java object that already exists; it is protected so
+		/// subclasses can chain to it.
+		/// </summary>
+		protected BrowserBlacklist (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

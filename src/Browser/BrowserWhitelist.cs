@@ -1,0 +1,54 @@
+using System;
+
+using Android.Runtime;
+
+namespace OpenId.AppAuth.Browser {
+	/// <summary>
+	/// Specifies a list of <see cref="IBrowserMatcher" />s that should be considered for authorization
+	/// requests. If a whitelist is specified for a provider, only browsers that are available and
+	/// which match one or more of the matchers given will be considered.
+	/// </summary>
+	// Metadata.xml XPath class reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='BrowserWhitelist']"
+	[global::Android.Runtime.Register ("net/openid/appauth/browser/BrowserWhitelist", DoNotGenerateAcw=true)]
+	public partial class BrowserWhitelist : global::Java.Lang.Object, global::OpenId.AppAuth.Browser.IBrowserMatcher {
+
+		internal new static IntPtr java_class_handle;
+		static IntPtr id_ctor_arrayLnet_openid_appauth_browser_BrowserMatcher_;
+
+		static Delegate cb_matches_Lnet_openid_appauth_browser_BrowserDescriptor_;
+#pragma warning disable 0169
+		static Delegate GetMatches_Lnet_openid_appauth_browser_BrowserDescriptor_Handler ()
+		{
+			if (cb_matches_Lnet_openid_appauth_browser_BrowserDescriptor_ == null)
+				cb_matches_Lnet_openid_appauth_browser_BrowserDescriptor_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_Matches_Lnet_openid_appauth_browser_BrowserDescriptor_);
+			return cb_matches_Lnet_openid_appauth_browser_BrowserDescriptor_;
+		}
+
+		static bool n_Matches_Lnet_openid_appauth_browser_BrowserDescriptor_ (IntPtr jnienv, IntPtr native__this, IntPtr native_descriptor)
+		{
+			global::OpenId.AppAuth.Browser.BrowserWhitelist __this = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.BrowserWhitelist> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::OpenId.AppAuth.Browser.BrowserDescriptor descriptor = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.BrowserDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
+			bool __ret = __this.Matches (descriptor);
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_;
+
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("net/openid/appauth/browser/BrowserWhitelist", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (BrowserWhitelist); }
+		}
+
+		protected BrowserWhitelist (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

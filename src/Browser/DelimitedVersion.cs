@@ -1,0 +1,70 @@
+/*
+ * Binds the Java dotted-version type and makes it comparable from both sides, since Java's
+ * compareTo reaches the managed CompareTo through a cached native callback. The callback rebuilds
+ * wrappers for this object and the other version. It then returns the int from CompareTo, which is
+ * negative, zero or positive under the usual comparable convention.
+ */
+using System;
+
+using Android.Runtime;
+
+namespace OpenId.AppAuth.Browser {
+	/// <summary>
+	/// Utility class allowing comparing delimited versions such as
+	/// "47.0.2526.58".
+	/// </summary>
+	// Metadata.xml XPath class reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='DelimitedVersion']"
+	[global::Android.Runtime.Register ("net/openid/appauth/browser/DelimitedVersion", DoNotGenerateAcw=true)]
+	public partial class DelimitedVersion : global::Java.Lang.Object, global::Java.Lang.IComparable {
+
+		internal new static IntPtr java_class_handle;
+		static IntPtr id_ctor_arrayJ;
+
+		static Delegate cb_compareTo_Lnet_openid_appauth_browser_DelimitedVersion_;
+#pragma warning disable 0169
+		static Delegate GetCompareTo_Lnet_openid_appauth_browser_DelimitedVersion_Handler ()
+		{
+			// Created once on demand; every later registration reuses the cached delegate.
+			if (cb_compareTo_Lnet_openid_appauth_browser_DelimitedVersion_ == null)
+				cb_compareTo_Lnet_openid_appauth_browser_DelimitedVersion_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_CompareTo_Lnet_openid_appauth_browser_DelimitedVersion_);
+			return cb_compareTo_Lnet_openid_appauth_browser_DelimitedVersion_;
+		}
+
+		static int n_CompareTo_Lnet_openid_appauth_browser_DelimitedVersion_ (IntPtr jnienv, IntPtr native__this, IntPtr native_other)
+		{
+			global::OpenId.AppAuth.Browser.DelimitedVersion __this = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.DelimitedVersion> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The other version arrives as a borrowed handle, so DoNotTransfer leaves its
+			// reference to the JVM.
+			global::OpenId.AppAuth.Browser.DelimitedVersion other = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.DelimitedVersion> (native_other, JniHandleOwnership.DoNotTransfer);
+			// The int is returned unchanged, so Java sorting and comparison see exactly the
+			// managed result.
+			int __ret = __this.CompareTo (other);
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_compareTo_Lnet_openid_appauth_browser_DelimitedVersion_;
+
+		static IntPtr id_parse_Ljava_lang_String_;
+
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("net/openid/appauth/browser/DelimitedVersion", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (DelimitedVersion); }
+		}
+
+		/// <summary>
+		/// Wraps a version object that already exists in Java, such as the one read from Chrome's
+		/// minimum custom-tab version field.
+		/// </summary>
+		protected DelimitedVersion (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,491 @@
+using Android.Runtime;
+using Java.Interop;
+using System;
+using System.Collections;
+
+namespace OpenId.AppAuth {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']"
+	[global::Android.Runtime.Register ("net/openid/appauth/RegistrationResponse", DoNotGenerateAcw=true)]
+	public partial class RegistrationResponse : global::Java.Lang.Object {
+
+		static IntPtr additionalParameters_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/field[@name='additionalParameters']"
+		[Register ("additionalParameters")]
+		public IDictionary AdditionalParameters {
+			get {
+				if (additionalParameters_jfieldId == IntPtr.Zero)
+					additionalParameters_jfieldId = JNIEnv.GetFieldID (class_ref, "additionalParameters", "Ljava/util/Map;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, additionalParameters_jfieldId);
+				return JavaDictionary.FromJniHandle (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (additionalParameters_jfieldId == IntPtr.Zero)
+					additionalParameters_jfieldId = JNIEnv.GetFieldID (class_ref, "additionalParameters", "Ljava/util/Map;");
+				IntPtr native_value = JavaDictionary.ToLocalJniHandle (value);
+				try {
+					JNIEnv.SetField (Handle, additionalParameters_jfieldId, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		static IntPtr clientId_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/field[@name='clientId']"
+		[Register ("clientId")]
+		public string ClientId {
+			get {
+				if (clientId_jfieldId == IntPtr.Zero)
+					clientId_jfieldId = JNIEnv.GetFieldID (class_ref, "clientId", "Ljava/lang/String;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, clientId_jfieldId);
+				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (clientId_jfieldId == IntPtr.Zero)
+					clientId_jfieldId = JNIEnv.GetFieldID (class_ref, "clientId", "Ljava/lang/String;");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.SetField (Handle, clientId_jfieldId, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		static IntPtr clientIdIssuedAt_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/field[@name='clientIdIssuedAt']"
+		[Register ("clientIdIssuedAt")]
+		public global::Java.Lang.Long ClientIdIssuedAt {
+			get {
+				if (clientIdIssuedAt_jfieldId == IntPtr.Zero)
+					clientIdIssuedAt_jfieldId = JNIEnv.GetFieldID (class_ref, "clientIdIssuedAt", "Ljava/lang/Long;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, clientIdIssuedAt_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (clientIdIssuedAt_jfieldId == IntPtr.Zero)
+					clientIdIssuedAt_jfieldId = JNIEnv.GetFieldID (class_ref, "clientIdIssuedAt", "Ljava/lang/Long;");
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				try {
+					JNIEnv.SetField (Handle, clientIdIssuedAt_jfieldId, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		static IntPtr clientSecret_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/field[@name='clientSecret']"
+		[Register ("clientSecret")]
+		public string ClientSecret {
+			get {
+				if (clientSecret_jfieldId == IntPtr.Zero)
+					clientSecret_jfieldId = JNIEnv.GetFieldID (class_ref, "clientSecret", "Ljava/lang/String;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, clientSecret_jfieldId);
+				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (clientSecret_jfieldId == IntPtr.Zero)
+					clientSecret_jfieldId = JNIEnv.GetFieldID (class_ref, "clientSecret", "Ljava/lang/String;");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.SetField (Handle, clientSecret_jfieldId, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		static IntPtr clientSecretExpiresAt_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/field[@name='clientSecretExpiresAt']"
+		[Register ("clientSecretExpiresAt")]
+		public global::Java.Lang.Long ClientSecretExpiresAt {
+			get {
+				if (clientSecretExpiresAt_jfieldId == IntPtr.Zero)
+					clientSecretExpiresAt_jfieldId = JNIEnv.GetFieldID (class_ref, "clientSecretExpiresAt", "Ljava/lang/Long;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, clientSecretExpiresAt_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (clientSecretExpiresAt_jfieldId == IntPtr.Zero)
+					clientSecretExpiresAt_jfieldId = JNIEnv.GetFieldID (class_ref, "clientSecretExpiresAt", "Ljava/lang/Long;");
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				try {
+					JNIEnv.SetField (Handle, clientSecretExpiresAt_jfieldId, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		static IntPtr registrationAccessToken_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/field[@name='registrationAccessToken']"
+		[Register ("registrationAccessToken")]
+		public string RegistrationAccessToken {
+			get {
+				if (registrationAccessToken_jfieldId == IntPtr.Zero)
+					registrationAccessToken_jfieldId = JNIEnv.GetFieldID (class_ref, "registrationAccessToken", "Ljava/lang/String;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, registrationAccessToken_jfieldId);
+				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (registrationAccessToken_jfieldId == IntPtr.Zero)
+					registrationAccessToken_jfieldId = JNIEnv.GetFieldID (class_ref, "registrationAccessToken", "Ljava/lang/String;");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.SetField (Handle, registrationAccessToken_jfieldId, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		static IntPtr registrationClientUri_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/field[@name='registrationClientUri']"
+		[Register ("registrationClientUri")]
+		public global::Android.Net.Uri RegistrationClientUri {
+			get {
+				if (registrationClientUri_jfieldId == IntPtr.Zero)
+					registrationClientUri_jfieldId = JNIEnv.GetFieldID (class_ref, "registrationClientUri", "Landroid/net/Uri;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, registrationClientUri_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (registrationClientUri_jfieldId == IntPtr.Zero)
+					registrationClientUri_jfieldId = JNIEnv.GetFieldID (class_ref, "registrationClientUri", "Landroid/net/Uri;");
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				try {
+					JNIEnv.SetField (Handle, registrationClientUri_jfieldId, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		static IntPtr request_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/field[@name='request']"
+		[Register ("request")]
+		public RegistrationRequest Request {
+			get {
+				if (request_jfieldId == IntPtr.Zero)
+					request_jfieldId = JNIEnv.GetFieldID (class_ref, "request", "Lnet/openid/appauth/RegistrationRequest;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, request_jfieldId);
+				return global::Java.Lang.Object.GetObject<RegistrationRequest> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (request_jfieldId == IntPtr.Zero)
+					request_jfieldId = JNIEnv.GetFieldID (class_ref, "request", "Lnet/openid/appauth/RegistrationRequest;");
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				try {
+					JNIEnv.SetField (Handle, request_jfieldId, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		static IntPtr tokenEndpointAuthMethod_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/field[@name='tokenEndpointAuthMethod']"
+		[Register ("tokenEndpointAuthMethod")]
+		public string TokenEndpointAuthMethod {
+			get {
+				if (tokenEndpointAuthMethod_jfieldId == IntPtr.Zero)
+					tokenEndpointAuthMethod_jfieldId = JNIEnv.GetFieldID (class_ref, "tokenEndpointAuthMethod", "Ljava/lang/String;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, tokenEndpointAuthMethod_jfieldId);
+				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (tokenEndpointAuthMethod_jfieldId == IntPtr.Zero)
+					tokenEndpointAuthMethod_jfieldId = JNIEnv.GetFieldID (class_ref, "tokenEndpointAuthMethod", "Ljava/lang/String;");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.SetField (Handle, tokenEndpointAuthMethod_jfieldId, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("net/openid/appauth/RegistrationResponse", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (RegistrationResponse); }
+		}
+
+		protected RegistrationResponse (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static Delegate cb_hasClientSecretExpired;
+		#pragma warning disable 0169
+		static Delegate GetHasClientSecretExpiredHandler ()
+		{
+			if (cb_hasClientSecretExpired == null)
+				cb_hasClientSecretExpired = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_HasClientSecretExpired);
+			return cb_hasClientSecretExpired;
+		}
+
+		static bool n_HasClientSecretExpired (IntPtr jnienv, IntPtr native__this)
+		{
+			global::OpenId.AppAuth.RegistrationResponse __this = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.HasClientSecretExpired;
+		}
+		#pragma warning restore 0169
+
+		static IntPtr id_hasClientSecretExpired;
+		public virtual bool HasClientSecretExpired {
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/method[@name='hasClientSecretExpired' and count(parameter)=0]"
+			[Register ("hasClientSecretExpired", "()Z", "GetHasClientSecretExpiredHandler")]
+			get {
+				if (id_hasClientSecretExpired == IntPtr.Zero)
+					id_hasClientSecretExpired = JNIEnv.GetMethodID (class_ref, "hasClientSecretExpired", "()Z");
+				try {
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod (Handle, id_hasClientSecretExpired);
+					else
+						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "hasClientSecretExpired", "()Z"));
+				} finally {
+				}
+			}
+		}
+
+		static IntPtr id_fromJson_Lnet_openid_appauth_RegistrationRequest_Ljava_lang_String_;
+		static IntPtr id_fromJson_Lnet_openid_appauth_RegistrationRequest_Lorg_json_JSONObject_;
+		static IntPtr id_jsonDeserialize_Ljava_lang_String_;
+		static IntPtr id_jsonDeserialize_Lorg_json_JSONObject_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/method[@name='jsonDeserialize' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("jsonDeserialize", "(Ljava/lang/String;)Lnet/openid/appauth/RegistrationResponse;", "")]
+		public static RegistrationResponse JsonDeserialize (string jsonString)
+		{
+			if (id_jsonDeserialize_Ljava_lang_String_ == IntPtr.Zero)
+				id_jsonDeserialize_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "jsonDeserialize", "(Ljava/lang/String;)Lnet/openid/appauth/RegistrationResponse;");
+			IntPtr native_jsonString = JNIEnv.NewString (jsonString);
+			RegistrationResponse __ret = global::Java.Lang.Object.GetObject<RegistrationResponse> (JNIEnv.CallStaticObjectMethod  (class_ref, id_jsonDeserialize_Ljava_lang_String_, new JValue (native_jsonString)), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_jsonString);
+			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/method[@name='jsonDeserialize' and count(parameter)=1 and parameter[1][@type='org.json.JSONObject']]"
+		[Register ("jsonDeserialize", "(Lorg/json/JSONObject;)Lnet/openid/appauth/RegistrationResponse;", "")]
+		public static RegistrationResponse JsonDeserialize (global::Org.Json.JSONObject json)
+		{
+			if (id_jsonDeserialize_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_jsonDeserialize_Lorg_json_JSONObject_ = JNIEnv.GetStaticMethodID (class_ref, "jsonDeserialize", "(Lorg/json/JSONObject;)Lnet/openid/appauth/RegistrationResponse;");
+			IntPtr native_json = JNIEnv.ToLocalJniHandle (json);
+			RegistrationResponse __ret = global::Java.Lang.Object.GetObject<RegistrationResponse> (JNIEnv.CallStaticObjectMethod  (class_ref, id_jsonDeserialize_Lorg_json_JSONObject_, new JValue (native_json)), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_json);
+			return __ret;
+		}
+
+		static Delegate cb_jsonSerialize;
+		#pragma warning disable 0169
+		static Delegate GetJsonSerializeHandler ()
+		{
+			if (cb_jsonSerialize == null)
+				cb_jsonSerialize = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_JsonSerialize);
+			return cb_jsonSerialize;
+		}
+
+		static IntPtr n_JsonSerialize (IntPtr jnienv, IntPtr native__this)
+		{
+			global::OpenId.AppAuth.RegistrationResponse __this = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.JsonSerialize ());
+		}
+		#pragma warning restore 0169
+
+		static IntPtr id_jsonSerialize;
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/method[@name='jsonSerialize' and count(parameter)=0]"
+		[Register ("jsonSerialize", "()Lorg/json/JSONObject;", "GetJsonSerializeHandler")]
+		public virtual unsafe global::Org.Json.JSONObject JsonSerialize ()
+		{
+			if (id_jsonSerialize == IntPtr.Zero)
+				id_jsonSerialize = JNIEnv.GetMethodID (class_ref, "jsonSerialize", "()Lorg/json/JSONObject;");
+			try {
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallObjectMethod  (Handle, id_jsonSerialize), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "jsonSerialize", "()Lorg/json/JSONObject;")), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		static Delegate cb_jsonSerializeString;
+		#pragma warning disable 0169
+		static Delegate GetJsonSerializeStringHandler ()
+		{
+			if (cb_jsonSerializeString == null)
+				cb_jsonSerializeString = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_JsonSerializeString);
+			return cb_jsonSerializeString;
+		}
+
+		static IntPtr n_JsonSerializeString (IntPtr jnienv, IntPtr native__this)
+		{
+			global::OpenId.AppAuth.RegistrationResponse __this = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.JsonSerializeString ());
+		}
+		#pragma warning restore 0169
+
+		static IntPtr id_jsonSerializeString;
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/method[@name='jsonSerializeString' and count(parameter)=0]"
+		[Register ("jsonSerializeString", "()Ljava/lang/String;", "GetJsonSerializeStringHandler")]
+		public virtual unsafe string JsonSerializeString ()
+		{
+			if (id_jsonSerializeString == IntPtr.Zero)
+				id_jsonSerializeString = JNIEnv.GetMethodID (class_ref, "jsonSerializeString", "()Ljava/lang/String;");
+			try {
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_jsonSerializeString), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "jsonSerializeString", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.Builder']"
+		[global::Android.Runtime.Register ("net/openid/appauth/RegistrationResponse$Builder", DoNotGenerateAcw=true)]
+		public sealed partial class Builder : global::Java.Lang.Object {
+
+
+			internal static IntPtr java_class_handle;
+			internal static IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("net/openid/appauth/RegistrationResponse$Builder", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (Builder); }
+			}
+
+			internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			static IntPtr id_ctor_Lnet_openid_appauth_RegistrationRequest_;
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.Builder']/constructor[@name='RegistrationResponse.Builder' and count(parameter)=1 and parameter[1][@type='net.openid.appauth.RegistrationRequest']]"
+			[Register (".ctor", "(Lnet/openid/appauth/RegistrationRequest;)V", "")]
+			public Builder (global::OpenId.AppAuth.RegistrationRequest request) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (((object) this).GetType () != typeof (Builder)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(Lnet/openid/appauth/RegistrationRequest;)V", new JValue (request)),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Lnet/openid/appauth/RegistrationRequest;)V", new JValue (request));
+					return;
+				}
+
+				if (id_ctor_Lnet_openid_appauth_RegistrationRequest_ == IntPtr.Zero)
+					id_ctor_Lnet_openid_appauth_RegistrationRequest_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lnet/openid/appauth/RegistrationRequest;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lnet_openid_appauth_RegistrationRequest_, new JValue (request)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Lnet_openid_appauth_RegistrationRequest_, new JValue (request));
+			}
+
+			static IntPtr id_build;
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.Builder']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lnet/openid/appauth/RegistrationResponse;", "")]
+			public RegistrationResponse Build ()
+			{
+				if (id_build == IntPtr.Zero)
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lnet/openid/appauth/RegistrationResponse;");
+				try {
+					return global::Java.Lang.Object.GetObject<RegistrationResponse> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_build), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			static IntPtr id_fromResponseJson_Lorg_json_JSONObject_;
+			static IntPtr id_fromResponseJsonString_Ljava_lang_String_;
+			static IntPtr id_setAdditionalParameters_Ljava_util_Map_;
+			static IntPtr id_setClientId_Ljava_lang_String_;
+			static IntPtr id_setClientIdIssuedAt_Ljava_lang_Long_;
+			static IntPtr id_setClientSecret_Ljava_lang_String_;
+			static IntPtr id_setClientSecretExpiresAt_Ljava_lang_Long_;
+			static IntPtr id_setRegistrationAccessToken_Ljava_lang_String_;
+			static IntPtr id_setRegistrationClientUri_Landroid_net_Uri_;
+			static IntPtr id_setRequest_Lnet_openid_appauth_RegistrationRequest_;
+			static IntPtr id_setTokenEndpointAuthMethod_Ljava_lang_String_;
+		}
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.MissingArgumentException']"
+		[global::Android.Runtime.Register ("net/openid/appauth/RegistrationResponse$MissingArgumentException", DoNotGenerateAcw=true)]
+		public partial class MissingArgumentException : global::Java.Lang.Exception {
+
+
+			internal static IntPtr java_class_handle;
+			internal static IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("net/openid/appauth/RegistrationResponse$MissingArgumentException", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (MissingArgumentException); }
+			}
+
+			protected MissingArgumentException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			static Delegate cb_getMissingField;
+			#pragma warning disable 0169
+			static Delegate GetGetMissingFieldHandler ()
+			{
+				if (cb_getMissingField == null)
+					cb_getMissingField = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetMissingField);
+				return cb_getMissingField;
+			}
+
+			static IntPtr n_GetMissingField (IntPtr jnienv, IntPtr native__this)
+			{
+				global::OpenId.AppAuth.RegistrationResponse.MissingArgumentException __this = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse.MissingArgumentException> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return JNIEnv.NewString (__this.MissingField);
+			}
+			#pragma warning restore 0169
+
+			static IntPtr id_ctor_Ljava_lang_String_;
+			static IntPtr id_getMissingField;
+			public virtual string MissingField {
+				// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.MissingArgumentException']/method[@name='getMissingField' and count(parameter)=0]"
+				[Register ("getMissingField", "()Ljava/lang/String;", "GetGetMissingFieldHandler")]
+				get {
+					if (id_getMissingField == IntPtr.Zero)
+						id_getMissingField = JNIEnv.GetMethodID (class_ref, "getMissingField", "()Ljava/lang/String;");
+					try {
+
+						if (GetType () == ThresholdType)
+							return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getMissingField), JniHandleOwnership.TransferLocalRef);
+						else
+							return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMissingField", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+					} finally {
+					}
+				}
+			}
+		}
+	}
+}
