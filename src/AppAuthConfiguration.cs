@@ -224,6 +224,38 @@ namespace OpenId.AppAuth {
 			}
 #pragma warning restore 0169
 
+			[Register ("setBrowserMatcher", "(Lnet/openid/appauth/browser/BrowserMatcher;)Lnet/openid/appauth/AppAuthConfiguration$Builder;", "GetSetBrowserMatcher_Lnet_openid_appauth_browser_BrowserMatcher_Handler")]
+			public virtual unsafe global::OpenId.AppAuth.AppAuthConfiguration.Builder SetBrowserMatcher (global::OpenId.AppAuth.Browser.IBrowserMatcher browserMatcher)
+			{
+				if (id_setBrowserMatcher_Lnet_openid_appauth_browser_BrowserMatcher_ == IntPtr.Zero)
+					id_setBrowserMatcher_Lnet_openid_appauth_browser_BrowserMatcher_ = JNIEnv.GetMethodID (class_ref, "setBrowserMatcher", "(Lnet/openid/appauth/browser/BrowserMatcher;)Lnet/openid/appauth/AppAuthConfiguration$Builder;");
+				try {
+					JValue[] __args = new JValue[] { new JValue (browserMatcher) };
+
+					if (((object) this).GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AppAuthConfiguration.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setBrowserMatcher_Lnet_openid_appauth_browser_BrowserMatcher_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AppAuthConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBrowserMatcher", "(Lnet/openid/appauth/browser/BrowserMatcher;)Lnet/openid/appauth/AppAuthConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setConnectionBuilder", "(Lnet/openid/appauth/connectivity/ConnectionBuilder;)Lnet/openid/appauth/AppAuthConfiguration$Builder;", "GetSetConnectionBuilder_Lnet_openid_appauth_connectivity_ConnectionBuilder_Handler")]
+			public virtual unsafe global::OpenId.AppAuth.AppAuthConfiguration.Builder SetConnectionBuilder (global::OpenId.AppAuth.Connectivity.IConnectionBuilder connectionBuilder)
+			{
+				if (id_setConnectionBuilder_Lnet_openid_appauth_connectivity_ConnectionBuilder_ == IntPtr.Zero)
+					id_setConnectionBuilder_Lnet_openid_appauth_connectivity_ConnectionBuilder_ = JNIEnv.GetMethodID (class_ref, "setConnectionBuilder", "(Lnet/openid/appauth/connectivity/ConnectionBuilder;)Lnet/openid/appauth/AppAuthConfiguration$Builder;");
+				try {
+					JValue[] __args = new JValue[] { new JValue (connectionBuilder) };
+
+					if (((object) this).GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AppAuthConfiguration.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setConnectionBuilder_Lnet_openid_appauth_connectivity_ConnectionBuilder_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AppAuthConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConnectionBuilder", "(Lnet/openid/appauth/connectivity/ConnectionBuilder;)Lnet/openid/appauth/AppAuthConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
 		}
 	}
 }

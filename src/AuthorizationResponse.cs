@@ -405,6 +405,25 @@ namespace OpenId.AppAuth
 #pragma warning restore 0169
 
         static IntPtr id_createTokenExchangeRequest_Ljava_util_Map_;
+        [Register("createTokenExchangeRequest", "(Ljava/util/Map;)Lnet/openid/appauth/TokenRequest;", "GetCreateTokenExchangeRequest_Ljava_util_Map_Handler")]
+        public virtual TokenRequest CreateTokenExchangeRequest(System.Collections.Generic.IDictionary<string, string> additionalExchangeParameters)
+        {
+            if (id_createTokenExchangeRequest_Ljava_util_Map_ == IntPtr.Zero)
+                id_createTokenExchangeRequest_Ljava_util_Map_ = JNIEnv.GetMethodID(class_ref, "createTokenExchangeRequest", "(Ljava/util/Map;)Lnet/openid/appauth/TokenRequest;");
+            IntPtr native_additionalExchangeParameters = JavaDictionary<string, string>.ToLocalJniHandle(additionalExchangeParameters);
+            try
+            {
+                if (GetType() == ThresholdType)
+                    return Java.Lang.Object.GetObject<TokenRequest>(JNIEnv.CallObjectMethod(Handle, id_createTokenExchangeRequest_Ljava_util_Map_, new JValue(native_additionalExchangeParameters)), JniHandleOwnership.TransferLocalRef);
+                else
+                    return Java.Lang.Object.GetObject<TokenRequest>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "createTokenExchangeRequest", "(Ljava/util/Map;)Lnet/openid/appauth/TokenRequest;"), new JValue(native_additionalExchangeParameters)), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_additionalExchangeParameters);
+            }
+        }
+
         static IntPtr id_fromIntent_Landroid_content_Intent_;
         static IntPtr id_jsonDeserialize_Ljava_lang_String_;
         static IntPtr id_jsonDeserialize_Lorg_json_JSONObject_;

@@ -99,6 +99,12 @@ namespace OpenId.AppAuth {
 #pragma warning restore 0169
 
 			IntPtr id_onFetchConfigurationCompleted_Lnet_openid_appauth_AuthorizationServiceConfiguration_Lnet_openid_appauth_AuthorizationException_;
+			public unsafe void OnFetchConfigurationCompleted (global::OpenId.AppAuth.AuthorizationServiceConfiguration p0, global::OpenId.AppAuth.AuthorizationException p1)
+			{
+				if (id_onFetchConfigurationCompleted_Lnet_openid_appauth_AuthorizationServiceConfiguration_Lnet_openid_appauth_AuthorizationException_ == IntPtr.Zero)
+					id_onFetchConfigurationCompleted_Lnet_openid_appauth_AuthorizationServiceConfiguration_Lnet_openid_appauth_AuthorizationException_ = JNIEnv.GetMethodID (class_ref, "onFetchConfigurationCompleted", "(Lnet/openid/appauth/AuthorizationServiceConfiguration;Lnet/openid/appauth/AuthorizationException;)V");
+				JNIEnv.CallVoidMethod (Handle, id_onFetchConfigurationCompleted_Lnet_openid_appauth_AuthorizationServiceConfiguration_Lnet_openid_appauth_AuthorizationException_, new JValue (p0), new JValue (p1));
+			}
 		}
 	}
 }

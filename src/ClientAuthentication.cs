@@ -95,9 +95,9 @@ namespace OpenId.AppAuth
 				// of looping back into itself. This branch looks the method ID up on every call,
 				// and TransferLocalRef lets GetString free the returned local reference.
 				if (((object) this).GetType() == ThresholdType)
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod ((((global::Java.Lang.Object) this).Handle), id_getUnsupportedAuthenticationMethod), JniHandleOwnership.TransferLocalRef);
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod ((Handle), id_getUnsupportedAuthenticationMethod), JniHandleOwnership.TransferLocalRef);
 				else
-					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUnsupportedAuthenticationMethod", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUnsupportedAuthenticationMethod", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -203,6 +203,17 @@ namespace OpenId.AppAuth
 #pragma warning disable 0169
         IntPtr id_getRequestHeaders_Ljava_lang_String_;
 #pragma warning restore 0169
+        // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/interface[@name='ClientAuthentication']/method[@name='getRequestHeaders' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register ("getRequestHeaders", "(Ljava/lang/String;)Ljava/util/Map;", "GetGetRequestHeaders_Ljava_lang_String_Handler")]
+        public unsafe global::System.Collections.Generic.IDictionary<string, string> GetRequestHeaders (string clientId)
+        {
+        	if (id_getRequestHeaders_Ljava_lang_String_ == IntPtr.Zero)
+        		id_getRequestHeaders_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getRequestHeaders", "(Ljava/lang/String;)Ljava/util/Map;");
+        	IntPtr native_clientId = JNIEnv.NewString (clientId);
+        	global::System.Collections.Generic.IDictionary<string, string> __ret = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getRequestHeaders_Ljava_lang_String_, new JValue (native_clientId)), JniHandleOwnership.TransferLocalRef);
+        	JNIEnv.DeleteLocalRef (native_clientId);
+        	return __ret;
+        }
 	    private static Delegate cb_getRequestParameters_Ljava_lang_String_;
 
         static Delegate GetGetRequestParameters_Ljava_lang_String_Handler()
@@ -226,6 +237,17 @@ namespace OpenId.AppAuth
 #pragma warning disable 0169
         IntPtr id_getRequestParameters_Ljava_lang_String_;
 #pragma warning restore 0169
+        // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/interface[@name='ClientAuthentication']/method[@name='getRequestParameters' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register ("getRequestParameters", "(Ljava/lang/String;)Ljava/util/Map;", "GetGetRequestParameters_Ljava_lang_String_Handler")]
+        public unsafe global::System.Collections.Generic.IDictionary<string, string> GetRequestParameters (string clientId)
+        {
+        	if (id_getRequestParameters_Ljava_lang_String_ == IntPtr.Zero)
+        		id_getRequestParameters_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getRequestParameters", "(Ljava/lang/String;)Ljava/util/Map;");
+        	IntPtr native_clientId = JNIEnv.NewString (clientId);
+        	global::System.Collections.Generic.IDictionary<string, string> __ret = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getRequestParameters_Ljava_lang_String_, new JValue (native_clientId)), JniHandleOwnership.TransferLocalRef);
+        	JNIEnv.DeleteLocalRef (native_clientId);
+        	return __ret;
+        }
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='net.openid.appauth']/class[@name='NoClientAuthentication']"
@@ -298,6 +320,17 @@ namespace OpenId.AppAuth
 #pragma warning disable 0169
         static IntPtr id_getRequestHeaders_Ljava_lang_String_;
 #pragma warning restore 0169
+        // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='NoClientAuthentication']/method[@name='getRequestHeaders' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register ("getRequestHeaders", "(Ljava/lang/String;)Ljava/util/Map;", "GetGetRequestHeaders_Ljava_lang_String_Handler")]
+        public unsafe global::System.Collections.Generic.IDictionary<string, string> GetRequestHeaders (string clientId)
+        {
+        	if (id_getRequestHeaders_Ljava_lang_String_ == IntPtr.Zero)
+        		id_getRequestHeaders_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getRequestHeaders", "(Ljava/lang/String;)Ljava/util/Map;");
+        	IntPtr native_clientId = JNIEnv.NewString (clientId);
+        	global::System.Collections.Generic.IDictionary<string, string> __ret = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getRequestHeaders_Ljava_lang_String_, new JValue (native_clientId)), JniHandleOwnership.TransferLocalRef);
+        	JNIEnv.DeleteLocalRef (native_clientId);
+        	return __ret;
+        }
 	    private static Delegate cb_getRequestParameters_Ljava_lang_String_;
 
         static Delegate GetGetRequestParameters_Ljava_lang_String_Handler()
@@ -320,5 +353,16 @@ namespace OpenId.AppAuth
 #pragma warning disable 0169
         static IntPtr id_getRequestParameters_Ljava_lang_String_;
 #pragma warning restore 0169
+        // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='NoClientAuthentication']/method[@name='getRequestParameters' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register ("getRequestParameters", "(Ljava/lang/String;)Ljava/util/Map;", "GetGetRequestParameters_Ljava_lang_String_Handler")]
+        public unsafe global::System.Collections.Generic.IDictionary<string, string> GetRequestParameters (string clientId)
+        {
+        	if (id_getRequestParameters_Ljava_lang_String_ == IntPtr.Zero)
+        		id_getRequestParameters_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getRequestParameters", "(Ljava/lang/String;)Ljava/util/Map;");
+        	IntPtr native_clientId = JNIEnv.NewString (clientId);
+        	global::System.Collections.Generic.IDictionary<string, string> __ret = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getRequestParameters_Ljava_lang_String_, new JValue (native_clientId)), JniHandleOwnership.TransferLocalRef);
+        	JNIEnv.DeleteLocalRef (native_clientId);
+        	return __ret;
+        }
 	}
 }

@@ -57,11 +57,65 @@ public partial class AuthorizationService : global::Java.Lang.Object {
 	/// </summary>
 	static IntPtr id_ctor_Landroid_content_Context_;
 
+	// Metadata.xml XPath constructor reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationService']/constructor[@name='AuthorizationService' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+	[Register (".ctor", "(Landroid/content/Context;)V", "")]
+	public unsafe AuthorizationService (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (Handle != IntPtr.Zero)
+			return;
+
+		try {
+			JValue[] __args = new JValue[] { new JValue (context) };
+			if (GetType () != typeof (AuthorizationService)) {
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+					JniHandleOwnership.TransferLocalRef);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+				return;
+			}
+
+			if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+			SetHandle (
+					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+				JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+		} finally {
+		}
+	}
+
 	/// <summary>
 	/// Holds the JNI constructor ID for the overload that takes a Context and an
 	/// AppAuthConfiguration.
 	/// </summary>
 	static IntPtr id_ctor_Landroid_content_Context_Lnet_openid_appauth_AppAuthConfiguration_;
+
+	// Metadata.xml XPath constructor reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationService']/constructor[@name='AuthorizationService' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='net.openid.appauth.AppAuthConfiguration']]"
+	[Register (".ctor", "(Landroid/content/Context;Lnet/openid/appauth/AppAuthConfiguration;)V", "")]
+	public unsafe AuthorizationService (global::Android.Content.Context context, AppAuthConfiguration clientConfiguration) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (Handle != IntPtr.Zero)
+			return;
+
+		try {
+			JValue[] __args = new JValue[] { new JValue (context), new JValue (clientConfiguration) };
+			if (GetType () != typeof (AuthorizationService)) {
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Lnet/openid/appauth/AppAuthConfiguration;)V", __args),
+					JniHandleOwnership.TransferLocalRef);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Lnet/openid/appauth/AppAuthConfiguration;)V", __args);
+				return;
+			}
+
+			if (id_ctor_Landroid_content_Context_Lnet_openid_appauth_AppAuthConfiguration_ == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_Lnet_openid_appauth_AppAuthConfiguration_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Lnet/openid/appauth/AppAuthConfiguration;)V");
+			SetHandle (
+					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Lnet_openid_appauth_AppAuthConfiguration_, __args),
+				JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Lnet_openid_appauth_AppAuthConfiguration_, __args);
+		} finally {
+		}
+	}
 
 	/// <summary>
 	/// Caches the marshalling delegate so that every Java call to createCustomTabsIntentBuilder
@@ -214,6 +268,22 @@ public partial class AuthorizationService : global::Java.Lang.Object {
 	/// </summary>
 	static IntPtr id_performAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_;
 
+	[Register ("performAuthorizationRequest", "(Lnet/openid/appauth/AuthorizationRequest;Landroid/app/PendingIntent;)V", "GetPerformAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_Handler")]
+	public virtual unsafe void PerformAuthorizationRequest (AuthorizationRequest request, global::Android.App.PendingIntent completedIntent)
+	{
+		if (id_performAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_ == IntPtr.Zero)
+			id_performAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_ = JNIEnv.GetMethodID (class_ref, "performAuthorizationRequest", "(Lnet/openid/appauth/AuthorizationRequest;Landroid/app/PendingIntent;)V");
+		try {
+			JValue[] __args = new JValue[] { new JValue (request), new JValue (completedIntent) };
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_performAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "performAuthorizationRequest", "(Lnet/openid/appauth/AuthorizationRequest;Landroid/app/PendingIntent;)V"), __args);
+		} finally {
+		}
+	}
+
 	/// <summary>
 	/// Delegate cache for the overload that adds a canceled PendingIntent after the completed one.
 	/// </summary>
@@ -249,6 +319,22 @@ public partial class AuthorizationService : global::Java.Lang.Object {
 	/// Holds the JNI method ID for the request, completed and canceled intent overload.
 	/// </summary>
 	static IntPtr id_performAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_Landroid_app_PendingIntent_;
+
+	[Register ("performAuthorizationRequest", "(Lnet/openid/appauth/AuthorizationRequest;Landroid/app/PendingIntent;Landroid/app/PendingIntent;)V", "GetPerformAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_Landroid_app_PendingIntent_Handler")]
+	public virtual unsafe void PerformAuthorizationRequest (AuthorizationRequest request, global::Android.App.PendingIntent completedIntent, global::Android.App.PendingIntent canceledIntent)
+	{
+		if (id_performAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_Landroid_app_PendingIntent_ == IntPtr.Zero)
+			id_performAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_Landroid_app_PendingIntent_ = JNIEnv.GetMethodID (class_ref, "performAuthorizationRequest", "(Lnet/openid/appauth/AuthorizationRequest;Landroid/app/PendingIntent;Landroid/app/PendingIntent;)V");
+		try {
+			JValue[] __args = new JValue[] { new JValue (request), new JValue (completedIntent), new JValue (canceledIntent) };
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_performAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_Landroid_app_PendingIntent_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "performAuthorizationRequest", "(Lnet/openid/appauth/AuthorizationRequest;Landroid/app/PendingIntent;Landroid/app/PendingIntent;)V"), __args);
+		} finally {
+		}
+	}
 
 	/// <summary>
 	/// Delegate cache for the four-argument overload, which also takes a CustomTabsIntent.
@@ -287,6 +373,22 @@ public partial class AuthorizationService : global::Java.Lang.Object {
 	/// </summary>
 	static IntPtr id_performAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_Landroid_app_PendingIntent_Landroid_support_customtabs_CustomTabsIntent_;
 
+	[Register ("performAuthorizationRequest", "(Lnet/openid/appauth/AuthorizationRequest;Landroid/app/PendingIntent;Landroid/app/PendingIntent;Landroid/support/customtabs/CustomTabsIntent;)V", "GetPerformAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_Landroid_app_PendingIntent_Landroid_support_customtabs_CustomTabsIntent_Handler")]
+	public virtual unsafe void PerformAuthorizationRequest (AuthorizationRequest request, global::Android.App.PendingIntent completedIntent, global::Android.App.PendingIntent canceledIntent, global::Android.Support.CustomTabs.CustomTabsIntent customTabsIntent)
+	{
+		if (id_performAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_Landroid_app_PendingIntent_Landroid_support_customtabs_CustomTabsIntent_ == IntPtr.Zero)
+			id_performAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_Landroid_app_PendingIntent_Landroid_support_customtabs_CustomTabsIntent_ = JNIEnv.GetMethodID (class_ref, "performAuthorizationRequest", "(Lnet/openid/appauth/AuthorizationRequest;Landroid/app/PendingIntent;Landroid/app/PendingIntent;Landroid/support/customtabs/CustomTabsIntent;)V");
+		try {
+			JValue[] __args = new JValue[] { new JValue (request), new JValue (completedIntent), new JValue (canceledIntent), new JValue (customTabsIntent) };
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_performAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_Landroid_app_PendingIntent_Landroid_support_customtabs_CustomTabsIntent_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "performAuthorizationRequest", "(Lnet/openid/appauth/AuthorizationRequest;Landroid/app/PendingIntent;Landroid/app/PendingIntent;Landroid/support/customtabs/CustomTabsIntent;)V"), __args);
+		} finally {
+		}
+	}
+
 	/// <summary>
 	/// Delegate cache for the overload that takes a CustomTabsIntent but no canceled intent.
 	/// </summary>
@@ -321,6 +423,22 @@ public partial class AuthorizationService : global::Java.Lang.Object {
 	/// Holds the JNI method ID for the request, completed intent and CustomTabsIntent overload.
 	/// </summary>
 	static IntPtr id_performAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_Landroid_support_customtabs_CustomTabsIntent_;
+
+	[Register ("performAuthorizationRequest", "(Lnet/openid/appauth/AuthorizationRequest;Landroid/app/PendingIntent;Landroid/support/customtabs/CustomTabsIntent;)V", "GetPerformAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_Landroid_support_customtabs_CustomTabsIntent_Handler")]
+	public virtual unsafe void PerformAuthorizationRequest (AuthorizationRequest request, global::Android.App.PendingIntent completedIntent, global::Android.Support.CustomTabs.CustomTabsIntent customTabsIntent)
+	{
+		if (id_performAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_Landroid_support_customtabs_CustomTabsIntent_ == IntPtr.Zero)
+			id_performAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_Landroid_support_customtabs_CustomTabsIntent_ = JNIEnv.GetMethodID (class_ref, "performAuthorizationRequest", "(Lnet/openid/appauth/AuthorizationRequest;Landroid/app/PendingIntent;Landroid/support/customtabs/CustomTabsIntent;)V");
+		try {
+			JValue[] __args = new JValue[] { new JValue (request), new JValue (completedIntent), new JValue (customTabsIntent) };
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_performAuthorizationRequest_Lnet_openid_appauth_AuthorizationRequest_Landroid_app_PendingIntent_Landroid_support_customtabs_CustomTabsIntent_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "performAuthorizationRequest", "(Lnet/openid/appauth/AuthorizationRequest;Landroid/app/PendingIntent;Landroid/support/customtabs/CustomTabsIntent;)V"), __args);
+		} finally {
+		}
+	}
 
 	/// <summary>
 	/// Delegate cache for performRegistrationRequest with a RegistrationResponseCallback.
@@ -358,6 +476,22 @@ public partial class AuthorizationService : global::Java.Lang.Object {
 	/// Holds the JNI method ID for performRegistrationRequest with a callback.
 	/// </summary>
 	static IntPtr id_performRegistrationRequest_Lnet_openid_appauth_RegistrationRequest_Lnet_openid_appauth_AuthorizationService_RegistrationResponseCallback_;
+
+	[Register ("performRegistrationRequest", "(Lnet/openid/appauth/RegistrationRequest;Lnet/openid/appauth/AuthorizationService$RegistrationResponseCallback;)V", "GetPerformRegistrationRequest_Lnet_openid_appauth_RegistrationRequest_Lnet_openid_appauth_AuthorizationService_RegistrationResponseCallback_Handler")]
+	public virtual unsafe void PerformRegistrationRequest (RegistrationRequest request, AuthorizationService.IRegistrationResponseCallback callback)
+	{
+		if (id_performRegistrationRequest_Lnet_openid_appauth_RegistrationRequest_Lnet_openid_appauth_AuthorizationService_RegistrationResponseCallback_ == IntPtr.Zero)
+			id_performRegistrationRequest_Lnet_openid_appauth_RegistrationRequest_Lnet_openid_appauth_AuthorizationService_RegistrationResponseCallback_ = JNIEnv.GetMethodID (class_ref, "performRegistrationRequest", "(Lnet/openid/appauth/RegistrationRequest;Lnet/openid/appauth/AuthorizationService$RegistrationResponseCallback;)V");
+		try {
+			JValue[] __args = new JValue[] { new JValue (request), new JValue (callback) };
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_performRegistrationRequest_Lnet_openid_appauth_RegistrationRequest_Lnet_openid_appauth_AuthorizationService_RegistrationResponseCallback_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "performRegistrationRequest", "(Lnet/openid/appauth/RegistrationRequest;Lnet/openid/appauth/AuthorizationService$RegistrationResponseCallback;)V"), __args);
+		} finally {
+		}
+	}
 
 	/// <summary>
 	/// Lets callers pass a plain delegate. It is wrapped in a Java-visible
@@ -452,6 +586,22 @@ public partial class AuthorizationService : global::Java.Lang.Object {
 	/// </summary>
 	static IntPtr id_performTokenRequest_Lnet_openid_appauth_TokenRequest_Lnet_openid_appauth_ClientAuthentication_Lnet_openid_appauth_AuthorizationService_TokenResponseCallback_;
 
+	[Register ("performTokenRequest", "(Lnet/openid/appauth/TokenRequest;Lnet/openid/appauth/ClientAuthentication;Lnet/openid/appauth/AuthorizationService$TokenResponseCallback;)V", "GetPerformTokenRequest_Lnet_openid_appauth_TokenRequest_Lnet_openid_appauth_ClientAuthentication_Lnet_openid_appauth_AuthorizationService_TokenResponseCallback_Handler")]
+	public virtual unsafe void PerformTokenRequest (TokenRequest request, IClientAuthentication clientAuthentication, AuthorizationService.ITokenResponseCallback callback)
+	{
+		if (id_performTokenRequest_Lnet_openid_appauth_TokenRequest_Lnet_openid_appauth_ClientAuthentication_Lnet_openid_appauth_AuthorizationService_TokenResponseCallback_ == IntPtr.Zero)
+			id_performTokenRequest_Lnet_openid_appauth_TokenRequest_Lnet_openid_appauth_ClientAuthentication_Lnet_openid_appauth_AuthorizationService_TokenResponseCallback_ = JNIEnv.GetMethodID (class_ref, "performTokenRequest", "(Lnet/openid/appauth/TokenRequest;Lnet/openid/appauth/ClientAuthentication;Lnet/openid/appauth/AuthorizationService$TokenResponseCallback;)V");
+		try {
+			JValue[] __args = new JValue[] { new JValue (request), new JValue (clientAuthentication), new JValue (callback) };
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_performTokenRequest_Lnet_openid_appauth_TokenRequest_Lnet_openid_appauth_ClientAuthentication_Lnet_openid_appauth_AuthorizationService_TokenResponseCallback_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "performTokenRequest", "(Lnet/openid/appauth/TokenRequest;Lnet/openid/appauth/ClientAuthentication;Lnet/openid/appauth/AuthorizationService$TokenResponseCallback;)V"), __args);
+		} finally {
+		}
+	}
+
 	/// <summary>
 	/// Wraps the delegate in a TokenResponseCallback and passes clientAuthentication through
 	/// unchanged.
@@ -511,6 +661,22 @@ public partial class AuthorizationService : global::Java.Lang.Object {
 	/// Holds the JNI method ID for the two-argument token request.
 	/// </summary>
 	static IntPtr id_performTokenRequest_Lnet_openid_appauth_TokenRequest_Lnet_openid_appauth_AuthorizationService_TokenResponseCallback_;
+
+	[Register ("performTokenRequest", "(Lnet/openid/appauth/TokenRequest;Lnet/openid/appauth/AuthorizationService$TokenResponseCallback;)V", "GetPerformTokenRequest_Lnet_openid_appauth_TokenRequest_Lnet_openid_appauth_AuthorizationService_TokenResponseCallback_Handler")]
+	public virtual unsafe void PerformTokenRequest (TokenRequest request, AuthorizationService.ITokenResponseCallback callback)
+	{
+		if (id_performTokenRequest_Lnet_openid_appauth_TokenRequest_Lnet_openid_appauth_AuthorizationService_TokenResponseCallback_ == IntPtr.Zero)
+			id_performTokenRequest_Lnet_openid_appauth_TokenRequest_Lnet_openid_appauth_AuthorizationService_TokenResponseCallback_ = JNIEnv.GetMethodID (class_ref, "performTokenRequest", "(Lnet/openid/appauth/TokenRequest;Lnet/openid/appauth/AuthorizationService$TokenResponseCallback;)V");
+		try {
+			JValue[] __args = new JValue[] { new JValue (request), new JValue (callback) };
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_performTokenRequest_Lnet_openid_appauth_TokenRequest_Lnet_openid_appauth_AuthorizationService_TokenResponseCallback_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "performTokenRequest", "(Lnet/openid/appauth/TokenRequest;Lnet/openid/appauth/AuthorizationService$TokenResponseCallback;)V"), __args);
+		} finally {
+		}
+	}
 
 	/// <summary>
 	/// Delegate form of the token request that takes no client authentication.
@@ -672,6 +838,14 @@ public partial class AuthorizationService : global::Java.Lang.Object {
 		/// </summary>
 		IntPtr id_onRegistrationRequestCompleted_Lnet_openid_appauth_RegistrationResponse_Lnet_openid_appauth_AuthorizationException_;
 
+		public unsafe void OnRegistrationRequestCompleted (RegistrationResponse p0, AuthorizationException p1)
+		{
+			if (id_onRegistrationRequestCompleted_Lnet_openid_appauth_RegistrationResponse_Lnet_openid_appauth_AuthorizationException_ == IntPtr.Zero)
+				id_onRegistrationRequestCompleted_Lnet_openid_appauth_RegistrationResponse_Lnet_openid_appauth_AuthorizationException_ = JNIEnv.GetMethodID (class_ref, "onRegistrationRequestCompleted", "(Lnet/openid/appauth/RegistrationResponse;Lnet/openid/appauth/AuthorizationException;)V");
+			JValue[] __args = new JValue[] { new JValue (p0), new JValue (p1) };
+			JNIEnv.CallVoidMethod (Handle, id_onRegistrationRequestCompleted_Lnet_openid_appauth_RegistrationResponse_Lnet_openid_appauth_AuthorizationException_, __args);
+		}
+
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationService']/interface[@name='AuthorizationService.TokenResponseCallback']"
@@ -775,6 +949,14 @@ public partial class AuthorizationService : global::Java.Lang.Object {
 		/// class_ref.
 		/// </summary>
 		IntPtr id_onTokenRequestCompleted_Lnet_openid_appauth_TokenResponse_Lnet_openid_appauth_AuthorizationException_;
+
+		public unsafe void OnTokenRequestCompleted (TokenResponse p0, AuthorizationException p1)
+		{
+			if (id_onTokenRequestCompleted_Lnet_openid_appauth_TokenResponse_Lnet_openid_appauth_AuthorizationException_ == IntPtr.Zero)
+				id_onTokenRequestCompleted_Lnet_openid_appauth_TokenResponse_Lnet_openid_appauth_AuthorizationException_ = JNIEnv.GetMethodID (class_ref, "onTokenRequestCompleted", "(Lnet/openid/appauth/TokenResponse;Lnet/openid/appauth/AuthorizationException;)V");
+			JValue[] __args = new JValue[] { new JValue (p0), new JValue (p1) };
+			JNIEnv.CallVoidMethod (Handle, id_onTokenRequestCompleted_Lnet_openid_appauth_TokenResponse_Lnet_openid_appauth_AuthorizationException_, __args);
+		}
 
 	}
 

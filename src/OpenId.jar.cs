@@ -4,17 +4,12 @@ using System.Text;
 using Android.Runtime;
 using Android.Content;
 using Android.Runtime;
-using Android.Views;
 using Android.App;
 using Android.Content;
-using Android.Database;
 using Android.OS;
 using Android.Runtime;
-using Android.Util;
-using Android.Widget;
 using Java.Interop;
 using Java.Lang;
-using Android.Content.Res;
 using Android.Net;
 using Java.Net;
 

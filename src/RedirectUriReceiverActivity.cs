@@ -10,8 +10,6 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 
 namespace OpenId.AppAuth
 {
@@ -97,6 +95,17 @@ namespace OpenId.AppAuth
 #pragma warning disable 0169
         static IntPtr id_onCreate_Landroid_os_Bundle_;
 #pragma warning restore 0169
+
+        [Register("onCreate", "(Landroid/os/Bundle;)V", "GetOnCreate_Landroid_os_Bundle_Handler")]
+        protected override unsafe void OnCreate(global::Android.OS.Bundle savedInstanceBundle)
+        {
+            if (id_onCreate_Landroid_os_Bundle_ == IntPtr.Zero)
+                id_onCreate_Landroid_os_Bundle_ = JNIEnv.GetMethodID(class_ref, "onCreate", "(Landroid/os/Bundle;)V");
+            if (GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(Handle, id_onCreate_Landroid_os_Bundle_, new JValue(savedInstanceBundle));
+            else
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onCreate", "(Landroid/os/Bundle;)V"), new JValue(savedInstanceBundle));
+        }
 	}
 
 }

@@ -17,6 +17,14 @@ namespace OpenId.AppAuth.Browser {
 		static IntPtr INSTANCE_jfieldId;
 		internal new static IntPtr java_class_handle;
 		static IntPtr id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='AnyBrowserMatcher']/method[@name='matches' and count(parameter)=1 and parameter[1][@type='net.openid.appauth.browser.BrowserDescriptor']]"
+		[Register ("matches", "(Lnet/openid/appauth/browser/BrowserDescriptor;)Z", "")]
+		public unsafe bool Matches (global::OpenId.AppAuth.Browser.BrowserDescriptor descriptor)
+		{
+			if (id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_ == IntPtr.Zero)
+				id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_ = JNIEnv.GetMethodID (class_ref, "matches", "(Lnet/openid/appauth/browser/BrowserDescriptor;)Z");
+			return JNIEnv.CallBooleanMethod (Handle, id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_, new JValue (descriptor));
+		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='AnyBrowserMatcher']/field[@name='INSTANCE']"
 		[global::Android.Runtime.Register ("INSTANCE")]

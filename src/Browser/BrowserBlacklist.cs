@@ -46,6 +46,15 @@ namespace OpenId.AppAuth.Browser {
 
 		static IntPtr id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='BrowserBlacklist']/method[@name='matches' and count(parameter)=1 and parameter[1][@type='net.openid.appauth.browser.BrowserDescriptor']]"
+		[Register ("matches", "(Lnet/openid/appauth/browser/BrowserDescriptor;)Z", "GetMatches_Lnet_openid_appauth_browser_BrowserDescriptor_Handler")]
+		public virtual unsafe bool Matches (global::OpenId.AppAuth.Browser.BrowserDescriptor descriptor)
+		{
+			if (id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_ == IntPtr.Zero)
+				id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_ = JNIEnv.GetMethodID (class_ref, "matches", "(Lnet/openid/appauth/browser/BrowserDescriptor;)Z");
+			return JNIEnv.CallBooleanMethod (Handle, id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_, new JValue (descriptor));
+		}
+
 		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("net/openid/appauth/browser/BrowserBlacklist", ref java_class_handle);

@@ -154,6 +154,17 @@ namespace OpenId.AppAuth.Browser {
 #pragma warning restore 0169
 
 		static IntPtr id_changeUseCustomTab_Z;
+		[Register ("changeUseCustomTab", "(Z)Lnet/openid/appauth/browser/BrowserDescriptor;", "GetChangeUseCustomTab_ZHandler")]
+		public virtual unsafe global::OpenId.AppAuth.Browser.BrowserDescriptor ChangeUseCustomTab (bool newUseCustomTabValue)
+		{
+			if (id_changeUseCustomTab_Z == IntPtr.Zero)
+				id_changeUseCustomTab_Z = JNIEnv.GetMethodID (class_ref, "changeUseCustomTab", "(Z)Lnet/openid/appauth/browser/BrowserDescriptor;");
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.BrowserDescriptor> (JNIEnv.CallObjectMethod (Handle, id_changeUseCustomTab_Z, new JValue (newUseCustomTabValue)), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.BrowserDescriptor> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "changeUseCustomTab", "(Z)Lnet/openid/appauth/browser/BrowserDescriptor;"), new JValue (newUseCustomTabValue)), JniHandleOwnership.TransferLocalRef);
+		}
+
 		static IntPtr id_generateSignatureHash_Landroid_content_pm_Signature_;
 		static IntPtr id_generateSignatureHashes_arrayLandroid_content_pm_Signature_;
 

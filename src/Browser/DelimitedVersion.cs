@@ -44,6 +44,19 @@ namespace OpenId.AppAuth.Browser {
 #pragma warning restore 0169
 
 		static IntPtr id_compareTo_Lnet_openid_appauth_browser_DelimitedVersion_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='DelimitedVersion']/method[@name='compareTo' and count(parameter)=1 and parameter[1][@type='net.openid.appauth.browser.DelimitedVersion']]"
+		[Register ("compareTo", "(Lnet/openid/appauth/browser/DelimitedVersion;)I", "GetCompareTo_Lnet_openid_appauth_browser_DelimitedVersion_Handler")]
+		public virtual unsafe int CompareTo (global::OpenId.AppAuth.Browser.DelimitedVersion other)
+		{
+			if (id_compareTo_Lnet_openid_appauth_browser_DelimitedVersion_ == IntPtr.Zero)
+				id_compareTo_Lnet_openid_appauth_browser_DelimitedVersion_ = JNIEnv.GetMethodID (class_ref, "compareTo", "(Lnet/openid/appauth/browser/DelimitedVersion;)I");
+			return JNIEnv.CallIntMethod (Handle, id_compareTo_Lnet_openid_appauth_browser_DelimitedVersion_, new JValue (other));
+		}
+
+		int global::Java.Lang.IComparable.CompareTo (global::Java.Lang.Object other)
+		{
+			return CompareTo (global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.DelimitedVersion> (other.Handle, JniHandleOwnership.DoNotTransfer));
+		}
 
 		static IntPtr id_parse_Ljava_lang_String_;
 

@@ -40,6 +40,35 @@ namespace OpenId.AppAuth.Browser {
 		static IntPtr id_matches_Ljava_lang_String_;
 		static IntPtr id_matches_Lnet_openid_appauth_browser_DelimitedVersion_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='VersionRange']/method[@name='matches' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("matches", "(Ljava/lang/String;)Z", "GetMatches_Ljava_lang_String_Handler")]
+		public virtual unsafe bool Matches (string version)
+		{
+			if (id_matches_Ljava_lang_String_ == IntPtr.Zero)
+				id_matches_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "matches", "(Ljava/lang/String;)Z");
+			IntPtr native_version = JNIEnv.NewString (version);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_matches_Ljava_lang_String_, new JValue (native_version));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "matches", "(Ljava/lang/String;)Z"), new JValue (native_version));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_version);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='VersionRange']/method[@name='matches' and count(parameter)=1 and parameter[1][@type='net.openid.appauth.browser.DelimitedVersion']]"
+		[Register ("matches", "(Lnet/openid/appauth/browser/DelimitedVersion;)Z", "GetMatches_Lnet_openid_appauth_browser_DelimitedVersion_Handler")]
+		public virtual unsafe bool Matches (global::OpenId.AppAuth.Browser.DelimitedVersion version)
+		{
+			if (id_matches_Lnet_openid_appauth_browser_DelimitedVersion_ == IntPtr.Zero)
+				id_matches_Lnet_openid_appauth_browser_DelimitedVersion_ = JNIEnv.GetMethodID (class_ref, "matches", "(Lnet/openid/appauth/browser/DelimitedVersion;)Z");
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (Handle, id_matches_Lnet_openid_appauth_browser_DelimitedVersion_, new JValue (version));
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "matches", "(Lnet/openid/appauth/browser/DelimitedVersion;)Z"), new JValue (version));
+		}
+
 		static Delegate cb_matches_Ljava_lang_String_;
 		#pragma warning disable 0169
 		static Delegate GetMatches_Ljava_lang_String_Handler ()

@@ -39,6 +39,14 @@ namespace OpenId.AppAuth.Connectivity {
 		}
 
 		static IntPtr id_openConnection_Landroid_net_Uri_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.connectivity']/class[@name='DefaultConnectionBuilder']/method[@name='openConnection' and count(parameter)=1 and parameter[1][@type='android.net.Uri']]"
+		[Register ("openConnection", "(Landroid/net/Uri;)Ljava/net/HttpURLConnection;", "")]
+		public unsafe global::Java.Net.HttpURLConnection OpenConnection (global::Android.Net.Uri uri)
+		{
+			if (id_openConnection_Landroid_net_Uri_ == IntPtr.Zero)
+				id_openConnection_Landroid_net_Uri_ = JNIEnv.GetMethodID (class_ref, "openConnection", "(Landroid/net/Uri;)Ljava/net/HttpURLConnection;");
+			return global::Java.Lang.Object.GetObject<global::Java.Net.HttpURLConnection> (JNIEnv.CallObjectMethod (Handle, id_openConnection_Landroid_net_Uri_, new JValue (uri)), JniHandleOwnership.TransferLocalRef);
+		}
 
 	} /* class DefaultConnectionBuilder */
 }

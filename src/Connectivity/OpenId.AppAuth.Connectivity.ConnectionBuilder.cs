@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Android.Content.Res;
 using Android.Net;
 using Java.Net;
 

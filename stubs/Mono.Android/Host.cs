@@ -1,0 +1,190 @@
+// Stand-in for the Xamarin.Android runtime's bindings of the Android host and of java.net and
+// org.json (no Android device, no Xamarin here): each type wraps the Java class of the same name,
+// which is Debian's OpenJDK class, Debian's org.json, or a plain Java stand-in under stubs/java/android.
+using System;
+using Android.Runtime;
+
+namespace Android.Net {
+	[Register ("android/net/Uri", DoNotGenerateAcw=true)]
+	public abstract partial class Uri : global::Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/net/Uri", ref java_class_handle); }
+		}
+
+		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (Uri); }
+		}
+	}
+}
+
+namespace Android.Content {
+	[Register ("android/content/Context", DoNotGenerateAcw=true)]
+	public abstract partial class Context : global::Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/content/Context", ref java_class_handle); }
+		}
+
+		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (Context); }
+		}
+	}
+}
+
+namespace Android.Content {
+	[Register ("android/content/Intent", DoNotGenerateAcw=true)]
+	public partial class Intent : global::Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/content/Intent", ref java_class_handle); }
+		}
+
+		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (Intent); }
+		}
+	}
+}
+
+namespace Android.App {
+	[Register ("android/app/Activity", DoNotGenerateAcw=true)]
+	public partial class Activity : global::Android.Content.Context {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/app/Activity", ref java_class_handle); }
+		}
+
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (Activity); }
+		}
+
+		static IntPtr id_onCreate;
+		/// <summary>Android calls this when the activity starts; the stand-in runs the Java activity's onCreate.</summary>
+		protected virtual void OnCreate (global::Android.OS.Bundle savedInstanceState)
+		{
+			if (id_onCreate == IntPtr.Zero)
+				id_onCreate = JNIEnv.GetMethodID (class_ref, "onCreate", "(Landroid/os/Bundle;)V");
+			JNIEnv.CallNonvirtualVoidMethod (Handle, class_ref, id_onCreate, new JValue (savedInstanceState));
+		}
+	}
+}
+
+namespace Android.App {
+	[Register ("android/app/PendingIntent", DoNotGenerateAcw=true)]
+	public sealed partial class PendingIntent : global::Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/app/PendingIntent", ref java_class_handle); }
+		}
+
+		protected PendingIntent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (PendingIntent); }
+		}
+	}
+}
+
+namespace Android.OS {
+	[Register ("android/os/Bundle", DoNotGenerateAcw=true)]
+	public sealed partial class Bundle : global::Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/os/Bundle", ref java_class_handle); }
+		}
+
+		protected Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (Bundle); }
+		}
+	}
+}
+
+namespace Org.Json {
+	[Register ("org/json/JSONObject", DoNotGenerateAcw=true)]
+	public partial class JSONObject : global::Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("org/json/JSONObject", ref java_class_handle); }
+		}
+
+		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (JSONObject); }
+		}
+	}
+}
+
+namespace Java.Net {
+	[Register ("java/net/HttpURLConnection", DoNotGenerateAcw=true)]
+	public abstract partial class HttpURLConnection : global::Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("java/net/HttpURLConnection", ref java_class_handle); }
+		}
+
+		protected HttpURLConnection (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (HttpURLConnection); }
+		}
+	}
+}
