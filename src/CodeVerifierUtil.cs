@@ -75,5 +75,46 @@ namespace OpenId.AppAuth {
 			}
 		}
 
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='CodeVerifierUtil']/method[@name='checkCodeVerifier' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("checkCodeVerifier", "(Ljava/lang/String;)V", "")]
+		public unsafe static void CheckCodeVerifier (string codeVerifier)
+		{
+			if (id_checkCodeVerifier_Ljava_lang_String_ == IntPtr.Zero)
+				id_checkCodeVerifier_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "checkCodeVerifier", "(Ljava/lang/String;)V");
+			IntPtr native_codeVerifier = JNIEnv.NewString (codeVerifier);
+			try {
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_checkCodeVerifier_Ljava_lang_String_, new JValue (native_codeVerifier));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_codeVerifier);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='CodeVerifierUtil']/method[@name='deriveCodeVerifierChallenge' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("deriveCodeVerifierChallenge", "(Ljava/lang/String;)Ljava/lang/String;", "")]
+		public unsafe static string DeriveCodeVerifierChallenge (string codeVerifier)
+		{
+			if (id_deriveCodeVerifierChallenge_Ljava_lang_String_ == IntPtr.Zero)
+				id_deriveCodeVerifierChallenge_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "deriveCodeVerifierChallenge", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_codeVerifier = JNIEnv.NewString (codeVerifier);
+			try {
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_deriveCodeVerifierChallenge_Ljava_lang_String_, new JValue (native_codeVerifier)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_codeVerifier);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='CodeVerifierUtil']/method[@name='generateRandomCodeVerifier' and count(parameter)=2 and parameter[1][@type='java.security.SecureRandom'] and parameter[2][@type='int']]"
+		[Register ("generateRandomCodeVerifier", "(Ljava/security/SecureRandom;I)Ljava/lang/String;", "")]
+		public unsafe static string GenerateRandomCodeVerifier (global::Java.Security.SecureRandom entropySource, int entropyBytes)
+		{
+			if (id_generateRandomCodeVerifier_Ljava_security_SecureRandom_I == IntPtr.Zero)
+				id_generateRandomCodeVerifier_Ljava_security_SecureRandom_I = JNIEnv.GetStaticMethodID (class_ref, "generateRandomCodeVerifier", "(Ljava/security/SecureRandom;I)Ljava/lang/String;");
+			try {
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_generateRandomCodeVerifier_Ljava_security_SecureRandom_I, new JValue (entropySource), new JValue (entropyBytes)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 	} /* class CodeVerifierUtil */
 }

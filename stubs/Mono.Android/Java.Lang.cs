@@ -342,3 +342,23 @@ namespace Java.Lang {
 		}
 	}
 }
+
+namespace Java.Security {
+	/// <summary>Stand-in for java.security.SecureRandom: a wrapper over the JVM's own generator.</summary>
+	[Register ("java/security/SecureRandom", DoNotGenerateAcw=true)]
+	public class SecureRandom : global::Java.Lang.Object {
+		static IntPtr java_class_handle_random, id_ctor;
+
+		protected SecureRandom (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public SecureRandom () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			var cls = JNIEnv.FindClass ("java/security/SecureRandom", ref java_class_handle_random);
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (cls, "<init>", "()V");
+			SetHandle (JNIEnv.NewObject (cls, id_ctor), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+}
