@@ -283,7 +283,7 @@ namespace Android.Runtime {
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				return CheckRef (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Fn [iCallObjectMethodA]) (Handle, jobject, jmethod, p));
+				return CallObjectMethod (jobject, jmethod, p);
 		}
 
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* p)
@@ -293,11 +293,8 @@ namespace Android.Runtime {
 
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
 		{
-			byte r;
 			fixed (JValue* p = parms)
-				r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, byte>) Fn [iCallBooleanMethodA]) (Handle, jobject, jmethod, p);
-			Check ();
-			return r != 0;
+				return CallBooleanMethod (jobject, jmethod, p);
 		}
 
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* p)
@@ -310,11 +307,8 @@ namespace Android.Runtime {
 
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
 		{
-			int r;
 			fixed (JValue* p = parms)
-				r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, int>) Fn [iCallIntMethodA]) (Handle, jobject, jmethod, p);
-			Check ();
-			return r;
+				return CallIntMethod (jobject, jmethod, p);
 		}
 
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* p)
@@ -327,11 +321,8 @@ namespace Android.Runtime {
 
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
 		{
-			long r;
 			fixed (JValue* p = parms)
-				r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, long>) Fn [iCallLongMethodA]) (Handle, jobject, jmethod, p);
-			Check ();
-			return r;
+				return CallLongMethod (jobject, jmethod, p);
 		}
 
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* p)
@@ -345,8 +336,7 @@ namespace Android.Runtime {
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, void>) Fn [iCallVoidMethodA]) (Handle, jobject, jmethod, p);
-			Check ();
+				CallVoidMethod (jobject, jmethod, p);
 		}
 
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* p)
@@ -358,7 +348,7 @@ namespace Android.Runtime {
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				return CheckRef (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Fn [iCallNonvirtualObjectMethodA]) (Handle, jobject, jclass, jmethod, p));
+				return CallNonvirtualObjectMethod (jobject, jclass, jmethod, p);
 		}
 
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* p)
@@ -368,11 +358,8 @@ namespace Android.Runtime {
 
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
-			byte r;
 			fixed (JValue* p = parms)
-				r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, byte>) Fn [iCallNonvirtualBooleanMethodA]) (Handle, jobject, jclass, jmethod, p);
-			Check ();
-			return r != 0;
+				return CallNonvirtualBooleanMethod (jobject, jclass, jmethod, p);
 		}
 
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* p)
@@ -386,8 +373,7 @@ namespace Android.Runtime {
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, void>) Fn [iCallNonvirtualVoidMethodA]) (Handle, jobject, jclass, jmethod, p);
-			Check ();
+				CallNonvirtualVoidMethod (jobject, jclass, jmethod, p);
 		}
 
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* p)
@@ -400,7 +386,7 @@ namespace Android.Runtime {
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				return CheckRef (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Fn [iCallStaticObjectMethodA]) (Handle, jclass, jmethod, p));
+				return CallStaticObjectMethod (jclass, jmethod, p);
 		}
 
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* p)
@@ -410,11 +396,8 @@ namespace Android.Runtime {
 
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
-			byte r;
 			fixed (JValue* p = parms)
-				r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, byte>) Fn [iCallStaticBooleanMethodA]) (Handle, jclass, jmethod, p);
-			Check ();
-			return r != 0;
+				return CallStaticBooleanMethod (jclass, jmethod, p);
 		}
 
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* p)
@@ -427,11 +410,8 @@ namespace Android.Runtime {
 
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
-			int r;
 			fixed (JValue* p = parms)
-				r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, int>) Fn [iCallStaticIntMethodA]) (Handle, jclass, jmethod, p);
-			Check ();
-			return r;
+				return CallStaticIntMethod (jclass, jmethod, p);
 		}
 
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* p)
@@ -444,11 +424,8 @@ namespace Android.Runtime {
 
 		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
-			long r;
 			fixed (JValue* p = parms)
-				r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, long>) Fn [iCallStaticLongMethodA]) (Handle, jclass, jmethod, p);
-			Check ();
-			return r;
+				return CallStaticLongMethod (jclass, jmethod, p);
 		}
 
 		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* p)
@@ -462,8 +439,7 @@ namespace Android.Runtime {
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, void>) Fn [iCallStaticVoidMethodA]) (Handle, jclass, jmethod, p);
-			Check ();
+				CallStaticVoidMethod (jclass, jmethod, p);
 		}
 
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* p)
@@ -526,7 +502,7 @@ namespace Android.Runtime {
 		public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
 		{
 			fixed (JValue* p = parms)
-				return CheckRef (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Fn [iNewObjectA]) (Handle, jclass, jmethod, p));
+				return NewObject (jclass, jmethod, p);
 		}
 
 		public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, JValue* p)
