@@ -189,6 +189,118 @@ namespace OpenId.AppAuth
         static IntPtr id_toJsonString;
         static IntPtr id_toString;
 
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/constructor[@name='AuthorizationException' and count(parameter)=6]"
+        [Register (".ctor", "(IILjava/lang/String;Ljava/lang/String;Landroid/net/Uri;Ljava/lang/Throwable;)V", "")]
+        public unsafe AuthorizationException (int type, int code, string error, string errorDescription, global::Android.Net.Uri errorUri, global::Java.Lang.Throwable rootCause) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            IntPtr native_error = JNIEnv.NewString (error);
+            IntPtr native_errorDescription = JNIEnv.NewString (errorDescription);
+            try {
+                JValue[] __args = new JValue[] { new JValue (type), new JValue (code), new JValue (native_error), new JValue (native_errorDescription), new JValue (errorUri), new JValue (rootCause) };
+                if (id_ctor_IILjava_lang_String_Ljava_lang_String_Landroid_net_Uri_Ljava_lang_Throwable_ == IntPtr.Zero)
+                    id_ctor_IILjava_lang_String_Ljava_lang_String_Landroid_net_Uri_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "<init>", "(IILjava/lang/String;Ljava/lang/String;Landroid/net/Uri;Ljava/lang/Throwable;)V");
+                SetHandle (
+                    JNIEnv.StartCreateInstance (class_ref, id_ctor_IILjava_lang_String_Ljava_lang_String_Landroid_net_Uri_Ljava_lang_Throwable_, __args), JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_IILjava_lang_String_Ljava_lang_String_Landroid_net_Uri_Ljava_lang_Throwable_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_error);
+                JNIEnv.DeleteLocalRef (native_errorDescription);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
+        [Register ("equals", "(Ljava/lang/Object;)Z", "")]
+        public override bool Equals (object obj)
+        {
+            if (id_equals_Ljava_lang_Object_ == IntPtr.Zero)
+                id_equals_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "equals", "(Ljava/lang/Object;)Z");
+            try {
+                return JNIEnv.CallBooleanMethod (Handle, id_equals_Ljava_lang_Object_, new JValue (obj as IJavaObject));
+            } finally {
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/method[@name='fromIntent']"
+        [Register ("fromIntent", "(Landroid/content/Intent;)Lnet/openid/appauth/AuthorizationException;", "")]
+        public static unsafe global::OpenId.AppAuth.AuthorizationException FromIntent (global::Android.Content.Intent data)
+        {
+            if (id_fromIntent_Landroid_content_Intent_ == IntPtr.Zero)
+                id_fromIntent_Landroid_content_Intent_ = JNIEnv.GetStaticMethodID (class_ref, "fromIntent", "(Landroid/content/Intent;)Lnet/openid/appauth/AuthorizationException;");
+            try {
+                return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationException> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromIntent_Landroid_content_Intent_, new JValue (data)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/method[@name='fromJson']"
+        [Register ("fromJson", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationException;", "")]
+        public static unsafe global::OpenId.AppAuth.AuthorizationException FromJson (string jsonStr)
+        {
+            if (id_fromJson_Ljava_lang_String_ == IntPtr.Zero)
+                id_fromJson_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "fromJson", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationException;");
+            IntPtr native_jsonStr = JNIEnv.NewString (jsonStr);
+            try {
+                return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationException> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromJson_Ljava_lang_String_, new JValue (native_jsonStr)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_jsonStr);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/method[@name='fromJson']"
+        [Register ("fromJson", "(Lorg/json/JSONObject;)Lnet/openid/appauth/AuthorizationException;", "")]
+        public static unsafe global::OpenId.AppAuth.AuthorizationException FromJson (global::Org.Json.JSONObject json)
+        {
+            if (id_fromJson_Lorg_json_JSONObject_ == IntPtr.Zero)
+                id_fromJson_Lorg_json_JSONObject_ = JNIEnv.GetStaticMethodID (class_ref, "fromJson", "(Lorg/json/JSONObject;)Lnet/openid/appauth/AuthorizationException;");
+            try {
+                return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationException> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromJson_Lorg_json_JSONObject_, new JValue (json)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/method[@name='fromOAuthRedirect']"
+        [Register ("fromOAuthRedirect", "(Landroid/net/Uri;)Lnet/openid/appauth/AuthorizationException;", "")]
+        public static unsafe global::OpenId.AppAuth.AuthorizationException FromOAuthRedirect (global::Android.Net.Uri redirectUri)
+        {
+            if (id_fromOAuthRedirect_Landroid_net_Uri_ == IntPtr.Zero)
+                id_fromOAuthRedirect_Landroid_net_Uri_ = JNIEnv.GetStaticMethodID (class_ref, "fromOAuthRedirect", "(Landroid/net/Uri;)Lnet/openid/appauth/AuthorizationException;");
+            try {
+                return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationException> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromOAuthRedirect_Landroid_net_Uri_, new JValue (redirectUri)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/method[@name='fromOAuthTemplate']"
+        [Register ("fromOAuthTemplate", "(Lnet/openid/appauth/AuthorizationException;Ljava/lang/String;Ljava/lang/String;Landroid/net/Uri;)Lnet/openid/appauth/AuthorizationException;", "")]
+        public static unsafe global::OpenId.AppAuth.AuthorizationException FromOAuthTemplate (global::OpenId.AppAuth.AuthorizationException ex, string errorOverride, string errorDescriptionOverride, global::Android.Net.Uri errorUriOverride)
+        {
+            if (id_fromOAuthTemplate_Lnet_openid_appauth_AuthorizationException_Ljava_lang_String_Ljava_lang_String_Landroid_net_Uri_ == IntPtr.Zero)
+                id_fromOAuthTemplate_Lnet_openid_appauth_AuthorizationException_Ljava_lang_String_Ljava_lang_String_Landroid_net_Uri_ = JNIEnv.GetStaticMethodID (class_ref, "fromOAuthTemplate", "(Lnet/openid/appauth/AuthorizationException;Ljava/lang/String;Ljava/lang/String;Landroid/net/Uri;)Lnet/openid/appauth/AuthorizationException;");
+            IntPtr native_errorOverride = JNIEnv.NewString (errorOverride);
+            IntPtr native_errorDescriptionOverride = JNIEnv.NewString (errorDescriptionOverride);
+            try {
+                return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationException> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromOAuthTemplate_Lnet_openid_appauth_AuthorizationException_Ljava_lang_String_Ljava_lang_String_Landroid_net_Uri_, new JValue (ex), new JValue (native_errorOverride), new JValue (native_errorDescriptionOverride), new JValue (errorUriOverride)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_errorOverride);
+                JNIEnv.DeleteLocalRef (native_errorDescriptionOverride);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/method[@name='fromTemplate']"
+        [Register ("fromTemplate", "(Lnet/openid/appauth/AuthorizationException;Ljava/lang/Throwable;)Lnet/openid/appauth/AuthorizationException;", "")]
+        public static unsafe global::OpenId.AppAuth.AuthorizationException FromTemplate (global::OpenId.AppAuth.AuthorizationException ex, global::Java.Lang.Throwable rootCause)
+        {
+            if (id_fromTemplate_Lnet_openid_appauth_AuthorizationException_Ljava_lang_Throwable_ == IntPtr.Zero)
+                id_fromTemplate_Lnet_openid_appauth_AuthorizationException_Ljava_lang_Throwable_ = JNIEnv.GetStaticMethodID (class_ref, "fromTemplate", "(Lnet/openid/appauth/AuthorizationException;Ljava/lang/Throwable;)Lnet/openid/appauth/AuthorizationException;");
+            try {
+                return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationException> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromTemplate_Lnet_openid_appauth_AuthorizationException_Ljava_lang_Throwable_, new JValue (ex), new JValue (rootCause)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
+
 
         // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/method[@name='hashCode' and count(parameter)=0]"
         [Register ("hashCode", "()I", "")]
@@ -438,6 +550,20 @@ namespace OpenId.AppAuth
             }
 
             static IntPtr id_byString_Ljava_lang_String_;
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException.AuthorizationRequestErrors']/method[@name='byString']"
+            [Register ("byString", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationException;", "")]
+            public static unsafe global::OpenId.AppAuth.AuthorizationException ByString (string error)
+            {
+                if (id_byString_Ljava_lang_String_ == IntPtr.Zero)
+                    id_byString_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "byString", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationException;");
+                IntPtr native_error = JNIEnv.NewString (error);
+                try {
+                    return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationException> (JNIEnv.CallStaticObjectMethod (class_ref, id_byString_Ljava_lang_String_, new JValue (native_error)), JniHandleOwnership.TransferLocalRef);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_error);
+                }
+            }
         }
 
         // Metadata.xml XPath class reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException.GeneralErrors']"
@@ -718,6 +844,20 @@ namespace OpenId.AppAuth
             }
 
             static IntPtr id_byString_Ljava_lang_String_;
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException.RegistrationRequestErrors']/method[@name='byString']"
+            [Register ("byString", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationException;", "")]
+            public static unsafe global::OpenId.AppAuth.AuthorizationException ByString (string error)
+            {
+                if (id_byString_Ljava_lang_String_ == IntPtr.Zero)
+                    id_byString_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "byString", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationException;");
+                IntPtr native_error = JNIEnv.NewString (error);
+                try {
+                    return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationException> (JNIEnv.CallStaticObjectMethod (class_ref, id_byString_Ljava_lang_String_, new JValue (native_error)), JniHandleOwnership.TransferLocalRef);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_error);
+                }
+            }
         }
 
         // Metadata.xml XPath class reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException.TokenRequestErrors']"
@@ -880,6 +1020,20 @@ namespace OpenId.AppAuth
             }
 
             static IntPtr id_byString_Ljava_lang_String_;
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException.TokenRequestErrors']/method[@name='byString']"
+            [Register ("byString", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationException;", "")]
+            public static unsafe global::OpenId.AppAuth.AuthorizationException ByString (string error)
+            {
+                if (id_byString_Ljava_lang_String_ == IntPtr.Zero)
+                    id_byString_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "byString", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationException;");
+                IntPtr native_error = JNIEnv.NewString (error);
+                try {
+                    return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationException> (JNIEnv.CallStaticObjectMethod (class_ref, id_byString_Ljava_lang_String_, new JValue (native_error)), JniHandleOwnership.TransferLocalRef);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_error);
+                }
+            }
         }
 
     }

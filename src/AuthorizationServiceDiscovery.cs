@@ -50,6 +50,32 @@ namespace OpenId.AppAuth {
 		protected AuthorizationServiceDiscovery (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor_Lorg_json_JSONObject_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationServiceDiscovery']/constructor[@name='AuthorizationServiceDiscovery' and count(parameter)=1 and parameter[1][@type='org.json.JSONObject']]"
+		[Register (".ctor", "(Lorg/json/JSONObject;)V", "")]
+		public unsafe AuthorizationServiceDiscovery (global::Org.Json.JSONObject discoveryDoc) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue[] __args = new JValue[] { new JValue (discoveryDoc) };
+				if (GetType () != typeof (AuthorizationServiceDiscovery)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lorg/json/JSONObject;)V", __args),
+						JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lorg/json/JSONObject;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Lorg_json_JSONObject_ == IntPtr.Zero)
+					id_ctor_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lorg/json/JSONObject;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lorg_json_JSONObject_, __args),
+					JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lorg_json_JSONObject_, __args);
+			} finally {
+			}
+		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationServiceDiscovery']/method[@name='getAcrValuesSupported' and count(parameter)=0]"
 		static Delegate cb_getAcrValuesSupported;
@@ -1298,6 +1324,34 @@ namespace OpenId.AppAuth {
 			protected MissingArgumentException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 			
 			static IntPtr id_ctor_Ljava_lang_String_;
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationServiceDiscovery']/class[@name='MissingArgumentException']/constructor[@name='AuthorizationServiceDiscovery.MissingArgumentException' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register (".ctor", "(Ljava/lang/String;)V", "")]
+			public unsafe MissingArgumentException (string field) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				IntPtr native_field = JNIEnv.NewString (field);
+				try {
+					JValue[] __args = new JValue[] { new JValue (native_field) };
+					if (GetType () != typeof (MissingArgumentException)) {
+						SetHandle (
+								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;)V", __args);
+						return;
+					}
+
+					if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
+						id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_, __args),
+						JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_field);
+				}
+			}
 			
 			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationServiceDiscovery']/class[@name='MissingArgumentException']/method[@name='getMissingField' and count(parameter)=0]"
 			static Delegate cb_getMissingField;

@@ -85,5 +85,127 @@ namespace OpenId.AppAuth
             {
             }
         }
+
+        [Register("checkNotNull", "(Ljava/lang/Object;)Ljava/lang/Object;", "")]
+        public static unsafe global::Java.Lang.Object CheckNotNull(global::Java.Lang.Object reference)
+        {
+            if (id_checkNotNull_Ljava_lang_Object_ == IntPtr.Zero)
+                id_checkNotNull_Ljava_lang_Object_ = JNIEnv.GetStaticMethodID(class_ref, "checkNotNull", "(Ljava/lang/Object;)Ljava/lang/Object;");
+            try
+            {
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(JNIEnv.CallStaticObjectMethod(class_ref, id_checkNotNull_Ljava_lang_Object_, new JValue(reference)), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
+        }
+
+        [Register("checkNotNull", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", "")]
+        public static unsafe global::Java.Lang.Object CheckNotNull(global::Java.Lang.Object reference, global::Java.Lang.Object errorMessage)
+        {
+            if (id_checkNotNull_Ljava_lang_Object_Ljava_lang_Object_ == IntPtr.Zero)
+                id_checkNotNull_Ljava_lang_Object_Ljava_lang_Object_ = JNIEnv.GetStaticMethodID(class_ref, "checkNotNull", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;");
+            try
+            {
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(JNIEnv.CallStaticObjectMethod(class_ref, id_checkNotNull_Ljava_lang_Object_Ljava_lang_Object_, new JValue(reference), new JValue(errorMessage)), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
+        }
+
+        [Register("checkNotEmpty", "(Ljava/lang/String;Ljava/lang/Object;)Ljava/lang/String;", "")]
+        public static unsafe string CheckNotEmpty(string str, global::Java.Lang.Object errorMessage)
+        {
+            if (id_checkNotEmpty_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
+                id_checkNotEmpty_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetStaticMethodID(class_ref, "checkNotEmpty", "(Ljava/lang/String;Ljava/lang/Object;)Ljava/lang/String;");
+            IntPtr native_str = JNIEnv.NewString(str);
+            try
+            {
+                return JNIEnv.GetString(JNIEnv.CallStaticObjectMethod(class_ref, id_checkNotEmpty_Ljava_lang_String_Ljava_lang_Object_, new JValue(native_str), new JValue(errorMessage)), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_str);
+            }
+        }
+
+        [Register("checkNullOrNotEmpty", "(Ljava/lang/String;Ljava/lang/Object;)Ljava/lang/String;", "")]
+        public static unsafe string CheckNullOrNotEmpty(string str, global::Java.Lang.Object errorMessage)
+        {
+            if (id_checkNullOrNotEmpty_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
+                id_checkNullOrNotEmpty_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetStaticMethodID(class_ref, "checkNullOrNotEmpty", "(Ljava/lang/String;Ljava/lang/Object;)Ljava/lang/String;");
+            IntPtr native_str = JNIEnv.NewString(str);
+            try
+            {
+                return JNIEnv.GetString(JNIEnv.CallStaticObjectMethod(class_ref, id_checkNullOrNotEmpty_Ljava_lang_String_Ljava_lang_Object_, new JValue(native_str), new JValue(errorMessage)), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_str);
+            }
+        }
+
+        [Register("checkCollectionNotEmpty", "(Ljava/util/Collection;Ljava/lang/Object;)Ljava/util/Collection;", "")]
+        public static unsafe global::System.Collections.ICollection CheckCollectionNotEmpty(global::System.Collections.ICollection collection, global::Java.Lang.Object errorMessage)
+        {
+            if (id_checkCollectionNotEmpty_Ljava_util_Collection_Ljava_lang_Object_ == IntPtr.Zero)
+                id_checkCollectionNotEmpty_Ljava_util_Collection_Ljava_lang_Object_ = JNIEnv.GetStaticMethodID(class_ref, "checkCollectionNotEmpty", "(Ljava/util/Collection;Ljava/lang/Object;)Ljava/util/Collection;");
+            IntPtr native_collection = JavaList.ToLocalJniHandle(collection);
+            try
+            {
+                return JavaList.FromJniHandle(JNIEnv.CallStaticObjectMethod(class_ref, id_checkCollectionNotEmpty_Ljava_util_Collection_Ljava_lang_Object_, new JValue(native_collection), new JValue(errorMessage)), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_collection);
+            }
+        }
+
+        [Register("checkArgument", "(Z)V", "")]
+        public static unsafe void CheckArgument(bool expression)
+        {
+            if (id_checkArgument_Z == IntPtr.Zero)
+                id_checkArgument_Z = JNIEnv.GetStaticMethodID(class_ref, "checkArgument", "(Z)V");
+            try
+            {
+                JNIEnv.CallStaticVoidMethod(class_ref, id_checkArgument_Z, new JValue(expression));
+            }
+            finally
+            {
+            }
+        }
+
+        [Register("checkArgument", "(ZLjava/lang/Object;)V", "")]
+        public static unsafe void CheckArgument(bool expression, global::Java.Lang.Object errorMessage)
+        {
+            if (id_checkArgument_ZLjava_lang_Object_ == IntPtr.Zero)
+                id_checkArgument_ZLjava_lang_Object_ = JNIEnv.GetStaticMethodID(class_ref, "checkArgument", "(ZLjava/lang/Object;)V");
+            try
+            {
+                JNIEnv.CallStaticVoidMethod(class_ref, id_checkArgument_ZLjava_lang_Object_, new JValue(expression), new JValue(errorMessage));
+            }
+            finally
+            {
+            }
+        }
+
+        [Register("checkArgument", "(ZLjava/lang/String;[Ljava/lang/Object;)V", "")]
+        public static unsafe void CheckArgument(bool expression, string errorTemplate, params global::Java.Lang.Object[] errorArgs)
+        {
+            if (id_checkArgument_ZLjava_lang_String_arrayLjava_lang_Object_ == IntPtr.Zero)
+                id_checkArgument_ZLjava_lang_String_arrayLjava_lang_Object_ = JNIEnv.GetStaticMethodID(class_ref, "checkArgument", "(ZLjava/lang/String;[Ljava/lang/Object;)V");
+            IntPtr native_errorTemplate = JNIEnv.NewString(errorTemplate);
+            IntPtr native_errorArgs = JNIEnv.NewArray(errorArgs);
+            try
+            {
+                JNIEnv.CallStaticVoidMethod(class_ref, id_checkArgument_ZLjava_lang_String_arrayLjava_lang_Object_, new JValue(expression), new JValue(native_errorTemplate), new JValue(native_errorArgs));
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_errorTemplate);
+                JNIEnv.DeleteLocalRef(native_errorArgs);
+            }
+        }
 	}
 }

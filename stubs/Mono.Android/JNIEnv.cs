@@ -617,6 +617,21 @@ namespace Android.Runtime {
 			return array;
 		}
 
+		public static IntPtr NewArray (Java.Lang.Object[] items)
+		{
+			if (items == null)
+				return IntPtr.Zero;
+			var cls = FindClass ("java/lang/Object");
+			try {
+				var array = NewObjectArray (items.Length, cls);
+				for (int i = 0; i < items.Length; i++)
+					SetObjectArrayElement (array, i, items [i] == null ? IntPtr.Zero : items [i].Handle);
+				return array;
+			} finally {
+				DeleteGlobalRef (cls);
+			}
+		}
+
 		public static byte[] GetByteArray (IntPtr array)
 		{
 			if (array == IntPtr.Zero)

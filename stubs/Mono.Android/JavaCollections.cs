@@ -227,7 +227,7 @@ namespace Android.Runtime {
 			return l;
 		}
 
-		public static IntPtr ToLocalJniHandle (IList items)
+		public static IntPtr ToLocalJniHandle (ICollection items)
 		{
 			return items == null ? IntPtr.Zero : JavaCollection.NewCollection ("java/util/ArrayList", items);
 		}
