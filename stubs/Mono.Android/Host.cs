@@ -23,6 +23,26 @@ namespace Android.Net {
 		protected override Type ThresholdType {
 			get { return typeof (Uri); }
 		}
+
+		static IntPtr id_parse;
+		public static Uri Parse (string uriString)
+		{
+			if (id_parse == IntPtr.Zero)
+				id_parse = JNIEnv.GetStaticMethodID (class_ref, "parse", "(Ljava/lang/String;)Landroid/net/Uri;");
+			IntPtr native_uriString = JNIEnv.NewString (uriString);
+			try {
+				return global::Java.Lang.Object.GetObject<Uri> (JNIEnv.CallStaticObjectMethod (class_ref, id_parse, new JValue (native_uriString)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_uriString);
+			}
+		}
+	}
+
+	/// <summary>The concrete peer of a Java Uri, as the runtime makes one for an abstract bound class.</summary>
+	sealed class UriInvoker : Uri {
+		public UriInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
 	}
 }
 
@@ -163,6 +183,20 @@ namespace Org.Json {
 
 		protected override Type ThresholdType {
 			get { return typeof (JSONObject); }
+		}
+
+		static IntPtr id_ctor_String;
+		/// <summary>The object of a JSON text; a malformed one throws org.json.JSONException.</summary>
+		public JSONObject (string json) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (id_ctor_String == IntPtr.Zero)
+				id_ctor_String = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
+			IntPtr native_json = JNIEnv.NewString (json);
+			try {
+				SetHandle (JNIEnv.NewObject (class_ref, id_ctor_String, new JValue (native_json)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_json);
+			}
 		}
 	}
 }

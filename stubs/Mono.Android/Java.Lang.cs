@@ -110,6 +110,12 @@ namespace Java.Lang {
 			get { return handle; }
 		}
 
+		/// <summary>A java.lang.String, as the runtime turns a string into a Java object.</summary>
+		public static implicit operator Object (string value)
+		{
+			return value == null ? null : new Object (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef);
+		}
+
 		protected virtual IntPtr ThresholdClass {
 			get { return class_ref; }
 		}

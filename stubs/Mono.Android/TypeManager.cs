@@ -65,7 +65,8 @@ namespace Java.Interop {
 
 		/// <summary>
 		/// The managed type for a Java object that is to be seen as <paramref name="wanted"/>: the
-		/// bound type of its class or nearest superclass, else the interface's invoker, else wanted.
+		/// bound type of its class or nearest superclass, else the interface's or abstract class's invoker,
+		/// else wanted.
 		/// </summary>
 		internal static Type GetManagedType (IntPtr handle, Type wanted)
 		{
@@ -90,6 +91,8 @@ namespace Java.Interop {
 					throw new InvalidCastException ("Invoker type not found: " + invoker);
 				return t;
 			}
+			if (wanted.IsAbstract)
+				return wanted.Assembly.GetType (wanted.FullName + "Invoker") ?? wanted;
 			return wanted;
 		}
 
