@@ -1,6 +1,8 @@
 // Example caller of the binding: makes a PKCE code verifier and its challenge on the JVM, a
 // service configuration from a discovery document and back from its JSON, and an
-// AuthorizationException from an error redirect and back from its intent.
+// AuthorizationException from an error redirect and back from its intent; an authorization
+// request with scopes and PKCE, the response of a redirect that carries its code and state, and
+// the token exchange request that follows.
 using System;
 using OpenId.AppAuth;
 using Org.Json;
@@ -30,5 +32,20 @@ static class Program {
 		Console.WriteLine ("from redirect:         " + error);
 		var fromIntent = AuthorizationException.FromIntent (error.ToIntent ());
 		Console.WriteLine ("from its intent:       " + fromIntent + " equal: " + error.Equals (fromIntent));
+
+		var redirect = Uri.Parse ("com.example.app:/oauth2redirect");
+		string state = Guid.NewGuid ().ToString ("N");
+		var request = new AuthorizationRequest.Builder (config, "example-client", ResponseTypeValues.Code, redirect)
+			.SetScopes (AuthorizationRequest.Scopes.Openid, AuthorizationRequest.Scopes.Profile)
+			.SetState (state)
+			.SetCodeVerifier (verifier)
+			.Build ();
+		Console.WriteLine ("authorization URI:     " + request.ToUri ());
+		var response = new AuthorizationResponse.Builder (request)
+			.FromUri (Uri.Parse (redirect + "?code=" + Guid.NewGuid ().ToString ("N") + "&state=" + state))
+			.Build ();
+		Console.WriteLine ("response:              code " + response.AuthorizationCode + ", state matches: " + (response.State == request.State));
+		foreach (var param in response.CreateTokenExchangeRequest ().RequestParameters)
+			Console.WriteLine ("token request:         " + param.Key + "=" + param.Value);
 	}
 }

@@ -632,6 +632,34 @@ namespace OpenId.AppAuth {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest']/method[@name='jsonDeserialize' and count(parameter)=1]"
+		[Register ("jsonDeserialize", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest;", "")]
+		public static unsafe global::OpenId.AppAuth.AuthorizationRequest JsonDeserialize (string jsonStr)
+		{
+			if (id_jsonDeserialize_Ljava_lang_String_ == IntPtr.Zero)
+				id_jsonDeserialize_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "jsonDeserialize", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest;");
+			IntPtr native_jsonStr = JNIEnv.NewString (jsonStr);
+			try {
+				return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest> (JNIEnv.CallStaticObjectMethod (class_ref, id_jsonDeserialize_Ljava_lang_String_, new JValue (native_jsonStr)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_jsonStr);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest']/method[@name='jsonDeserialize' and count(parameter)=1]"
+		[Register ("jsonDeserialize", "(Lorg/json/JSONObject;)Lnet/openid/appauth/AuthorizationRequest;", "")]
+		public static unsafe global::OpenId.AppAuth.AuthorizationRequest JsonDeserialize (global::Org.Json.JSONObject json)
+		{
+			if (id_jsonDeserialize_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_jsonDeserialize_Lorg_json_JSONObject_ = JNIEnv.GetStaticMethodID (class_ref, "jsonDeserialize", "(Lorg/json/JSONObject;)Lnet/openid/appauth/AuthorizationRequest;");
+			IntPtr native_json = JNIEnv.ToLocalJniHandle (json);
+			try {
+				return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest> (JNIEnv.CallStaticObjectMethod (class_ref, id_jsonDeserialize_Lorg_json_JSONObject_, new JValue (native_json)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_json);
+			}
+		}
+
 		// Metadata.xml XPath class reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']"
 		[Register ("net/openid/appauth/AuthorizationRequest$Builder", DoNotGenerateAcw=true)]
 		public sealed class Builder : global::Java.Lang.Object {
@@ -700,6 +728,273 @@ namespace OpenId.AppAuth {
 					// local reference.
 					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest> (JNIEnv.CallObjectMethod (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/constructor[@name='AuthorizationRequest.Builder' and count(parameter)=4]"
+			[Register (".ctor", "(Lnet/openid/appauth/AuthorizationServiceConfiguration;Ljava/lang/String;Ljava/lang/String;Landroid/net/Uri;)V", "")]
+			public unsafe Builder (global::OpenId.AppAuth.AuthorizationServiceConfiguration configuration, string clientId, string responseType, global::Android.Net.Uri redirectUri) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				IntPtr native_configuration = JNIEnv.ToLocalJniHandle (configuration);
+				IntPtr native_clientId = JNIEnv.NewString (clientId);
+				IntPtr native_responseType = JNIEnv.NewString (responseType);
+				IntPtr native_redirectUri = JNIEnv.ToLocalJniHandle (redirectUri);
+				try {
+					JValue[] __args = new JValue[] { new JValue (native_configuration), new JValue (native_clientId), new JValue (native_responseType), new JValue (native_redirectUri) };
+					if (id_ctor_Lnet_openid_appauth_AuthorizationServiceConfiguration_Ljava_lang_String_Ljava_lang_String_Landroid_net_Uri_ == IntPtr.Zero)
+						id_ctor_Lnet_openid_appauth_AuthorizationServiceConfiguration_Ljava_lang_String_Ljava_lang_String_Landroid_net_Uri_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lnet/openid/appauth/AuthorizationServiceConfiguration;Ljava/lang/String;Ljava/lang/String;Landroid/net/Uri;)V");
+					SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Lnet_openid_appauth_AuthorizationServiceConfiguration_Ljava_lang_String_Ljava_lang_String_Landroid_net_Uri_, __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lnet_openid_appauth_AuthorizationServiceConfiguration_Ljava_lang_String_Ljava_lang_String_Landroid_net_Uri_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_configuration);
+					JNIEnv.DeleteLocalRef (native_clientId);
+					JNIEnv.DeleteLocalRef (native_responseType);
+					JNIEnv.DeleteLocalRef (native_redirectUri);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setAdditionalParameters' and count(parameter)=1]"
+			[Register ("setAdditionalParameters", "(Ljava/util/Map;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetAdditionalParameters (global::System.Collections.Generic.IDictionary<string, string> additionalParameters)
+			{
+				if (id_setAdditionalParameters_Ljava_util_Map_ == IntPtr.Zero)
+					id_setAdditionalParameters_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "setAdditionalParameters", "(Ljava/util/Map;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_additionalParameters = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (additionalParameters);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setAdditionalParameters_Ljava_util_Map_, new JValue (native_additionalParameters)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_additionalParameters);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setAuthorizationServiceConfiguration' and count(parameter)=1]"
+			[Register ("setAuthorizationServiceConfiguration", "(Lnet/openid/appauth/AuthorizationServiceConfiguration;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetAuthorizationServiceConfiguration (global::OpenId.AppAuth.AuthorizationServiceConfiguration configuration)
+			{
+				if (id_setAuthorizationServiceConfiguration_Lnet_openid_appauth_AuthorizationServiceConfiguration_ == IntPtr.Zero)
+					id_setAuthorizationServiceConfiguration_Lnet_openid_appauth_AuthorizationServiceConfiguration_ = JNIEnv.GetMethodID (class_ref, "setAuthorizationServiceConfiguration", "(Lnet/openid/appauth/AuthorizationServiceConfiguration;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_configuration = JNIEnv.ToLocalJniHandle (configuration);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setAuthorizationServiceConfiguration_Lnet_openid_appauth_AuthorizationServiceConfiguration_, new JValue (native_configuration)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_configuration);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setClientId' and count(parameter)=1]"
+			[Register ("setClientId", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetClientId (string clientId)
+			{
+				if (id_setClientId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setClientId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setClientId", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_clientId = JNIEnv.NewString (clientId);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setClientId_Ljava_lang_String_, new JValue (native_clientId)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_clientId);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setCodeVerifier' and count(parameter)=1]"
+			[Register ("setCodeVerifier", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetCodeVerifier (string codeVerifier)
+			{
+				if (id_setCodeVerifier_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCodeVerifier_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCodeVerifier", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_codeVerifier = JNIEnv.NewString (codeVerifier);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setCodeVerifier_Ljava_lang_String_, new JValue (native_codeVerifier)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_codeVerifier);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setCodeVerifier' and count(parameter)=3]"
+			[Register ("setCodeVerifier", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetCodeVerifier (string codeVerifier, string codeVerifierChallenge, string codeVerifierChallengeMethod)
+			{
+				if (id_setCodeVerifier_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCodeVerifier_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCodeVerifier", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_codeVerifier = JNIEnv.NewString (codeVerifier);
+				IntPtr native_codeVerifierChallenge = JNIEnv.NewString (codeVerifierChallenge);
+				IntPtr native_codeVerifierChallengeMethod = JNIEnv.NewString (codeVerifierChallengeMethod);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setCodeVerifier_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, new JValue (native_codeVerifier), new JValue (native_codeVerifierChallenge), new JValue (native_codeVerifierChallengeMethod)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_codeVerifier);
+					JNIEnv.DeleteLocalRef (native_codeVerifierChallenge);
+					JNIEnv.DeleteLocalRef (native_codeVerifierChallengeMethod);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setDisplay' and count(parameter)=1]"
+			[Register ("setDisplay", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetDisplay (string display)
+			{
+				if (id_setDisplay_Ljava_lang_String_ == IntPtr.Zero)
+					id_setDisplay_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDisplay", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_display = JNIEnv.NewString (display);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setDisplay_Ljava_lang_String_, new JValue (native_display)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_display);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setLoginHint' and count(parameter)=1]"
+			[Register ("setLoginHint", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetLoginHint (string loginHint)
+			{
+				if (id_setLoginHint_Ljava_lang_String_ == IntPtr.Zero)
+					id_setLoginHint_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLoginHint", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_loginHint = JNIEnv.NewString (loginHint);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setLoginHint_Ljava_lang_String_, new JValue (native_loginHint)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_loginHint);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setPrompt' and count(parameter)=1]"
+			[Register ("setPrompt", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetPrompt (string prompt)
+			{
+				if (id_setPrompt_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPrompt_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPrompt", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_prompt = JNIEnv.NewString (prompt);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setPrompt_Ljava_lang_String_, new JValue (native_prompt)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_prompt);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setPromptValues' and count(parameter)=1]"
+			[Register ("setPromptValues", "(Ljava/lang/Iterable;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetPromptValues (global::System.Collections.Generic.IEnumerable<string> promptValues)
+			{
+				if (id_setPromptValues_Ljava_lang_Iterable_ == IntPtr.Zero)
+					id_setPromptValues_Ljava_lang_Iterable_ = JNIEnv.GetMethodID (class_ref, "setPromptValues", "(Ljava/lang/Iterable;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_promptValues = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (promptValues);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setPromptValues_Ljava_lang_Iterable_, new JValue (native_promptValues)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_promptValues);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setPromptValues' and count(parameter)=1]"
+			[Register ("setPromptValues", "([Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetPromptValues (params string[] promptValues)
+			{
+				if (id_setPromptValues_arrayLjava_lang_String_ == IntPtr.Zero)
+					id_setPromptValues_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPromptValues", "([Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_promptValues = JNIEnv.NewArray (promptValues);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setPromptValues_arrayLjava_lang_String_, new JValue (native_promptValues)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_promptValues);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setRedirectUri' and count(parameter)=1]"
+			[Register ("setRedirectUri", "(Landroid/net/Uri;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetRedirectUri (global::Android.Net.Uri redirectUri)
+			{
+				if (id_setRedirectUri_Landroid_net_Uri_ == IntPtr.Zero)
+					id_setRedirectUri_Landroid_net_Uri_ = JNIEnv.GetMethodID (class_ref, "setRedirectUri", "(Landroid/net/Uri;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_redirectUri = JNIEnv.ToLocalJniHandle (redirectUri);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setRedirectUri_Landroid_net_Uri_, new JValue (native_redirectUri)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_redirectUri);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setResponseMode' and count(parameter)=1]"
+			[Register ("setResponseMode", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetResponseMode (string responseMode)
+			{
+				if (id_setResponseMode_Ljava_lang_String_ == IntPtr.Zero)
+					id_setResponseMode_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setResponseMode", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_responseMode = JNIEnv.NewString (responseMode);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setResponseMode_Ljava_lang_String_, new JValue (native_responseMode)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_responseMode);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setResponseType' and count(parameter)=1]"
+			[Register ("setResponseType", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetResponseType (string responseType)
+			{
+				if (id_setResponseType_Ljava_lang_String_ == IntPtr.Zero)
+					id_setResponseType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setResponseType", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_responseType = JNIEnv.NewString (responseType);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setResponseType_Ljava_lang_String_, new JValue (native_responseType)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_responseType);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setScope' and count(parameter)=1]"
+			[Register ("setScope", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetScope (string scope)
+			{
+				if (id_setScope_Ljava_lang_String_ == IntPtr.Zero)
+					id_setScope_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setScope", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_scope = JNIEnv.NewString (scope);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setScope_Ljava_lang_String_, new JValue (native_scope)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_scope);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setScopes' and count(parameter)=1]"
+			[Register ("setScopes", "(Ljava/lang/Iterable;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetScopes (global::System.Collections.Generic.IEnumerable<string> scopes)
+			{
+				if (id_setScopes_Ljava_lang_Iterable_ == IntPtr.Zero)
+					id_setScopes_Ljava_lang_Iterable_ = JNIEnv.GetMethodID (class_ref, "setScopes", "(Ljava/lang/Iterable;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_scopes = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (scopes);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setScopes_Ljava_lang_Iterable_, new JValue (native_scopes)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_scopes);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setScopes' and count(parameter)=1]"
+			[Register ("setScopes", "([Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetScopes (params string[] scopes)
+			{
+				if (id_setScopes_arrayLjava_lang_String_ == IntPtr.Zero)
+					id_setScopes_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setScopes", "([Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_scopes = JNIEnv.NewArray (scopes);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setScopes_arrayLjava_lang_String_, new JValue (native_scopes)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_scopes);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationRequest.Builder']/method[@name='setState' and count(parameter)=1]"
+			[Register ("setState", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.AuthorizationRequest.Builder SetState (string state)
+			{
+				if (id_setState_Ljava_lang_String_ == IntPtr.Zero)
+					id_setState_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setState", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationRequest$Builder;");
+				IntPtr native_state = JNIEnv.NewString (state);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setState_Ljava_lang_String_, new JValue (native_state)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_state);
 				}
 			}
 

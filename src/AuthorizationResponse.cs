@@ -427,6 +427,48 @@ namespace OpenId.AppAuth
         static IntPtr id_fromIntent_Landroid_content_Intent_;
         static IntPtr id_jsonDeserialize_Ljava_lang_String_;
         static IntPtr id_jsonDeserialize_Lorg_json_JSONObject_;
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationResponse']/method[@name='fromIntent' and count(parameter)=1]"
+        [Register ("fromIntent", "(Landroid/content/Intent;)Lnet/openid/appauth/AuthorizationResponse;", "")]
+        public static unsafe global::OpenId.AppAuth.AuthorizationResponse FromIntent (global::Android.Content.Intent dataIntent)
+        {
+            if (id_fromIntent_Landroid_content_Intent_ == IntPtr.Zero)
+                id_fromIntent_Landroid_content_Intent_ = JNIEnv.GetStaticMethodID (class_ref, "fromIntent", "(Landroid/content/Intent;)Lnet/openid/appauth/AuthorizationResponse;");
+            IntPtr native_dataIntent = JNIEnv.ToLocalJniHandle (dataIntent);
+            try {
+                return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationResponse> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromIntent_Landroid_content_Intent_, new JValue (native_dataIntent)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_dataIntent);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationResponse']/method[@name='jsonDeserialize' and count(parameter)=1]"
+        [Register ("jsonDeserialize", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationResponse;", "")]
+        public static unsafe global::OpenId.AppAuth.AuthorizationResponse JsonDeserialize (string jsonStr)
+        {
+            if (id_jsonDeserialize_Ljava_lang_String_ == IntPtr.Zero)
+                id_jsonDeserialize_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "jsonDeserialize", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationResponse;");
+            IntPtr native_jsonStr = JNIEnv.NewString (jsonStr);
+            try {
+                return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationResponse> (JNIEnv.CallStaticObjectMethod (class_ref, id_jsonDeserialize_Ljava_lang_String_, new JValue (native_jsonStr)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_jsonStr);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationResponse']/method[@name='jsonDeserialize' and count(parameter)=1]"
+        [Register ("jsonDeserialize", "(Lorg/json/JSONObject;)Lnet/openid/appauth/AuthorizationResponse;", "")]
+        public static unsafe global::OpenId.AppAuth.AuthorizationResponse JsonDeserialize (global::Org.Json.JSONObject json)
+        {
+            if (id_jsonDeserialize_Lorg_json_JSONObject_ == IntPtr.Zero)
+                id_jsonDeserialize_Lorg_json_JSONObject_ = JNIEnv.GetStaticMethodID (class_ref, "jsonDeserialize", "(Lorg/json/JSONObject;)Lnet/openid/appauth/AuthorizationResponse;");
+            IntPtr native_json = JNIEnv.ToLocalJniHandle (json);
+            try {
+                return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AuthorizationResponse> (JNIEnv.CallStaticObjectMethod (class_ref, id_jsonDeserialize_Lorg_json_JSONObject_, new JValue (native_json)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_json);
+            }
+        }
         static Delegate cb_jsonSerialize;
 #pragma warning disable 0169
         static Delegate GetJsonSerializeHandler()

@@ -28,6 +28,25 @@ namespace OpenId.AppAuth
 		static IntPtr id_ctor_Ljava_lang_String_;
 #pragma warning restore 0169
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='net.openid.appauth']/class[@name='ClientAuthentication.UnsupportedAuthenticationMethod']/constructor[@name='ClientAuthentication.UnsupportedAuthenticationMethod' and count(parameter)=1]"
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe ClientAuthenticationUnsupportedAuthenticationMethod (string authMethod) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_authMethod = JNIEnv.NewString (authMethod);
+			try {
+				JValue[] __args = new JValue[] { new JValue (native_authMethod) };
+				if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
+					id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_authMethod);
+			}
+		}
+
 		/// <summary>
 		/// Wraps an existing Java exception object; transfer decides whether this wrapper takes
 		/// over the JNI reference in javaReference.

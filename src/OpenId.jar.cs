@@ -369,6 +369,23 @@ namespace OpenId.AppAuth
 
 			static IntPtr id_ctor_Lnet_openid_appauth_TokenRequest_;
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenResponse.Builder']/constructor[@name='TokenResponse.Builder' and count(parameter)=1 and parameter[1][@type='net.openid.appauth.TokenRequest']]"
+			[Register (".ctor", "(Lnet/openid/appauth/TokenRequest;)V", "")]
+			public unsafe Builder (global::OpenId.AppAuth.TokenRequest request) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				IntPtr native_request = JNIEnv.ToLocalJniHandle (request);
+				try {
+					JValue[] __args = new JValue[] { new JValue (native_request) };
+					if (id_ctor_Lnet_openid_appauth_TokenRequest_ == IntPtr.Zero)
+						id_ctor_Lnet_openid_appauth_TokenRequest_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lnet/openid/appauth/TokenRequest;)V");
+					SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Lnet_openid_appauth_TokenRequest_, __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lnet_openid_appauth_TokenRequest_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_request);
+				}
+			}
 
 			static IntPtr id_build;
 			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenResponse.Builder']/method[@name='build' and count(parameter)=0]"
@@ -505,6 +522,18 @@ namespace OpenId.AppAuth
 
 			static IntPtr id_setRequest_Lnet_openid_appauth_TokenRequest_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenResponse.Builder']/method[@name='setRequest' and count(parameter)=1 and parameter[1][@type='net.openid.appauth.TokenRequest']]"
+			[Register ("setRequest", "(Lnet/openid/appauth/TokenRequest;)Lnet/openid/appauth/TokenResponse$Builder;", "")]
+			public unsafe OpenId.AppAuth.TokenResponse.Builder SetRequest (global::OpenId.AppAuth.TokenRequest request)
+			{
+				if (id_setRequest_Lnet_openid_appauth_TokenRequest_ == IntPtr.Zero)
+					id_setRequest_Lnet_openid_appauth_TokenRequest_ = JNIEnv.GetMethodID (class_ref, "setRequest", "(Lnet/openid/appauth/TokenRequest;)Lnet/openid/appauth/TokenResponse$Builder;");
+				IntPtr native_request = JNIEnv.ToLocalJniHandle (request);
+				try {
+					return global::Java.Lang.Object.GetObject<OpenId.AppAuth.TokenResponse.Builder> (JNIEnv.CallObjectMethod (Handle, id_setRequest_Lnet_openid_appauth_TokenRequest_, new JValue (native_request)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_request);
+				}
+			}
 
 			static IntPtr id_setScope_Ljava_lang_String_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenResponse.Builder']/method[@name='setScope' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -523,9 +552,33 @@ namespace OpenId.AppAuth
 
 			static IntPtr id_setScopes_Ljava_lang_Iterable_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenResponse.Builder']/method[@name='setScopes' and count(parameter)=1 and parameter[1][@type='java.lang.Iterable&lt;java.lang.String&gt;']]"
+			[Register ("setScopes", "(Ljava/lang/Iterable;)Lnet/openid/appauth/TokenResponse$Builder;", "")]
+			public unsafe OpenId.AppAuth.TokenResponse.Builder SetScopes (global::System.Collections.Generic.IEnumerable<string> scopes)
+			{
+				if (id_setScopes_Ljava_lang_Iterable_ == IntPtr.Zero)
+					id_setScopes_Ljava_lang_Iterable_ = JNIEnv.GetMethodID (class_ref, "setScopes", "(Ljava/lang/Iterable;)Lnet/openid/appauth/TokenResponse$Builder;");
+				IntPtr native_scopes = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (scopes);
+				try {
+					return global::Java.Lang.Object.GetObject<OpenId.AppAuth.TokenResponse.Builder> (JNIEnv.CallObjectMethod (Handle, id_setScopes_Ljava_lang_Iterable_, new JValue (native_scopes)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_scopes);
+				}
+			}
 
 			static IntPtr id_setScopes_arrayLjava_lang_String_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenResponse.Builder']/method[@name='setScopes' and count(parameter)=1 and parameter[1][@type='java.lang.String...']]"
+			[Register ("setScopes", "([Ljava/lang/String;)Lnet/openid/appauth/TokenResponse$Builder;", "")]
+			public unsafe OpenId.AppAuth.TokenResponse.Builder SetScopes (params string[] scopes)
+			{
+				if (id_setScopes_arrayLjava_lang_String_ == IntPtr.Zero)
+					id_setScopes_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setScopes", "([Ljava/lang/String;)Lnet/openid/appauth/TokenResponse$Builder;");
+				IntPtr native_scopes = JNIEnv.NewArray (scopes);
+				try {
+					return global::Java.Lang.Object.GetObject<OpenId.AppAuth.TokenResponse.Builder> (JNIEnv.CallObjectMethod (Handle, id_setScopes_arrayLjava_lang_String_, new JValue (native_scopes)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_scopes);
+				}
+			}
 
 			static IntPtr id_setTokenType_Ljava_lang_String_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenResponse.Builder']/method[@name='setTokenType' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"

@@ -279,10 +279,38 @@ namespace OpenId.AppAuth
             internal static IntPtr java_class_handle;
 
             private static IntPtr id_build;
+            private static IntPtr id_ctor;
 
             internal Builder(IntPtr javaReference, JniHandleOwnership transfer)
                 : base(javaReference, transfer)
             {
+            }
+
+            [Register(".ctor", "(Lnet/openid/appauth/AuthorizationServiceConfiguration;Ljava/util/List;)V", "")]
+            public Builder(AuthorizationServiceConfiguration configuration, System.Collections.Generic.IList<Android.Net.Uri> redirectUri)
+                : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            {
+                if (Handle != IntPtr.Zero)
+                {
+                    return;
+                }
+                IntPtr nativeConfiguration = JNIEnv.ToLocalJniHandle(configuration);
+                IntPtr nativeRedirectUri = JavaList<Android.Net.Uri>.ToLocalJniHandle(redirectUri);
+                try
+                {
+                    if (id_ctor == IntPtr.Zero)
+                    {
+                        id_ctor = JNIEnv.GetMethodID(class_ref, "<init>", "(Lnet/openid/appauth/AuthorizationServiceConfiguration;Ljava/util/List;)V");
+                    }
+                    JValue[] args = { new JValue(nativeConfiguration), new JValue(nativeRedirectUri) };
+                    SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor, args), JniHandleOwnership.TransferLocalRef);
+                    JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor, args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(nativeConfiguration);
+                    JNIEnv.DeleteLocalRef(nativeRedirectUri);
+                }
             }
 
             internal static IntPtr class_ref

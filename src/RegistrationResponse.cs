@@ -269,6 +269,38 @@ namespace OpenId.AppAuth {
 
 		static IntPtr id_fromJson_Lnet_openid_appauth_RegistrationRequest_Ljava_lang_String_;
 		static IntPtr id_fromJson_Lnet_openid_appauth_RegistrationRequest_Lorg_json_JSONObject_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/method[@name='fromJson' and count(parameter)=2]"
+		[Register ("fromJson", "(Lnet/openid/appauth/RegistrationRequest;Ljava/lang/String;)Lnet/openid/appauth/RegistrationResponse;", "")]
+		public static unsafe global::OpenId.AppAuth.RegistrationResponse FromJson (global::OpenId.AppAuth.RegistrationRequest request, string jsonStr)
+		{
+			if (id_fromJson_Lnet_openid_appauth_RegistrationRequest_Ljava_lang_String_ == IntPtr.Zero)
+				id_fromJson_Lnet_openid_appauth_RegistrationRequest_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "fromJson", "(Lnet/openid/appauth/RegistrationRequest;Ljava/lang/String;)Lnet/openid/appauth/RegistrationResponse;");
+			IntPtr native_request = JNIEnv.ToLocalJniHandle (request);
+			IntPtr native_jsonStr = JNIEnv.NewString (jsonStr);
+			try {
+				return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromJson_Lnet_openid_appauth_RegistrationRequest_Ljava_lang_String_, new JValue (native_request), new JValue (native_jsonStr)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_request);
+				JNIEnv.DeleteLocalRef (native_jsonStr);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/method[@name='fromJson' and count(parameter)=2]"
+		[Register ("fromJson", "(Lnet/openid/appauth/RegistrationRequest;Lorg/json/JSONObject;)Lnet/openid/appauth/RegistrationResponse;", "")]
+		public static unsafe global::OpenId.AppAuth.RegistrationResponse FromJson (global::OpenId.AppAuth.RegistrationRequest request, global::Org.Json.JSONObject json)
+		{
+			if (id_fromJson_Lnet_openid_appauth_RegistrationRequest_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_fromJson_Lnet_openid_appauth_RegistrationRequest_Lorg_json_JSONObject_ = JNIEnv.GetStaticMethodID (class_ref, "fromJson", "(Lnet/openid/appauth/RegistrationRequest;Lorg/json/JSONObject;)Lnet/openid/appauth/RegistrationResponse;");
+			IntPtr native_request = JNIEnv.ToLocalJniHandle (request);
+			IntPtr native_json = JNIEnv.ToLocalJniHandle (json);
+			try {
+				return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromJson_Lnet_openid_appauth_RegistrationRequest_Lorg_json_JSONObject_, new JValue (native_request), new JValue (native_json)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_request);
+				JNIEnv.DeleteLocalRef (native_json);
+			}
+		}
+
 		static IntPtr id_jsonDeserialize_Ljava_lang_String_;
 		static IntPtr id_jsonDeserialize_Lorg_json_JSONObject_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse']/method[@name='jsonDeserialize' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -428,6 +460,160 @@ namespace OpenId.AppAuth {
 			static IntPtr id_setRegistrationClientUri_Landroid_net_Uri_;
 			static IntPtr id_setRequest_Lnet_openid_appauth_RegistrationRequest_;
 			static IntPtr id_setTokenEndpointAuthMethod_Ljava_lang_String_;
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.Builder']/method[@name='fromResponseJson' and count(parameter)=1]"
+			[Register ("fromResponseJson", "(Lorg/json/JSONObject;)Lnet/openid/appauth/RegistrationResponse$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.RegistrationResponse.Builder FromResponseJson (global::Org.Json.JSONObject json)
+			{
+				if (id_fromResponseJson_Lorg_json_JSONObject_ == IntPtr.Zero)
+					id_fromResponseJson_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "fromResponseJson", "(Lorg/json/JSONObject;)Lnet/openid/appauth/RegistrationResponse$Builder;");
+				IntPtr native_json = JNIEnv.ToLocalJniHandle (json);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse.Builder> (JNIEnv.CallObjectMethod (Handle, id_fromResponseJson_Lorg_json_JSONObject_, new JValue (native_json)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_json);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.Builder']/method[@name='fromResponseJsonString' and count(parameter)=1]"
+			[Register ("fromResponseJsonString", "(Ljava/lang/String;)Lnet/openid/appauth/RegistrationResponse$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.RegistrationResponse.Builder FromResponseJsonString (string jsonStr)
+			{
+				if (id_fromResponseJsonString_Ljava_lang_String_ == IntPtr.Zero)
+					id_fromResponseJsonString_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "fromResponseJsonString", "(Ljava/lang/String;)Lnet/openid/appauth/RegistrationResponse$Builder;");
+				IntPtr native_jsonStr = JNIEnv.NewString (jsonStr);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse.Builder> (JNIEnv.CallObjectMethod (Handle, id_fromResponseJsonString_Ljava_lang_String_, new JValue (native_jsonStr)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_jsonStr);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.Builder']/method[@name='setAdditionalParameters' and count(parameter)=1]"
+			[Register ("setAdditionalParameters", "(Ljava/util/Map;)Lnet/openid/appauth/RegistrationResponse$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.RegistrationResponse.Builder SetAdditionalParameters (global::System.Collections.Generic.IDictionary<string, string> additionalParameters)
+			{
+				if (id_setAdditionalParameters_Ljava_util_Map_ == IntPtr.Zero)
+					id_setAdditionalParameters_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "setAdditionalParameters", "(Ljava/util/Map;)Lnet/openid/appauth/RegistrationResponse$Builder;");
+				IntPtr native_additionalParameters = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (additionalParameters);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse.Builder> (JNIEnv.CallObjectMethod (Handle, id_setAdditionalParameters_Ljava_util_Map_, new JValue (native_additionalParameters)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_additionalParameters);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.Builder']/method[@name='setClientId' and count(parameter)=1]"
+			[Register ("setClientId", "(Ljava/lang/String;)Lnet/openid/appauth/RegistrationResponse$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.RegistrationResponse.Builder SetClientId (string clientId)
+			{
+				if (id_setClientId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setClientId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setClientId", "(Ljava/lang/String;)Lnet/openid/appauth/RegistrationResponse$Builder;");
+				IntPtr native_clientId = JNIEnv.NewString (clientId);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse.Builder> (JNIEnv.CallObjectMethod (Handle, id_setClientId_Ljava_lang_String_, new JValue (native_clientId)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_clientId);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.Builder']/method[@name='setClientIdIssuedAt' and count(parameter)=1]"
+			[Register ("setClientIdIssuedAt", "(Ljava/lang/Long;)Lnet/openid/appauth/RegistrationResponse$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.RegistrationResponse.Builder SetClientIdIssuedAt (global::Java.Lang.Long clientIdIssuedAt)
+			{
+				if (id_setClientIdIssuedAt_Ljava_lang_Long_ == IntPtr.Zero)
+					id_setClientIdIssuedAt_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setClientIdIssuedAt", "(Ljava/lang/Long;)Lnet/openid/appauth/RegistrationResponse$Builder;");
+				IntPtr native_clientIdIssuedAt = JNIEnv.ToLocalJniHandle (clientIdIssuedAt);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse.Builder> (JNIEnv.CallObjectMethod (Handle, id_setClientIdIssuedAt_Ljava_lang_Long_, new JValue (native_clientIdIssuedAt)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_clientIdIssuedAt);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.Builder']/method[@name='setClientSecret' and count(parameter)=1]"
+			[Register ("setClientSecret", "(Ljava/lang/String;)Lnet/openid/appauth/RegistrationResponse$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.RegistrationResponse.Builder SetClientSecret (string clientSecret)
+			{
+				if (id_setClientSecret_Ljava_lang_String_ == IntPtr.Zero)
+					id_setClientSecret_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setClientSecret", "(Ljava/lang/String;)Lnet/openid/appauth/RegistrationResponse$Builder;");
+				IntPtr native_clientSecret = JNIEnv.NewString (clientSecret);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse.Builder> (JNIEnv.CallObjectMethod (Handle, id_setClientSecret_Ljava_lang_String_, new JValue (native_clientSecret)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_clientSecret);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.Builder']/method[@name='setClientSecretExpiresAt' and count(parameter)=1]"
+			[Register ("setClientSecretExpiresAt", "(Ljava/lang/Long;)Lnet/openid/appauth/RegistrationResponse$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.RegistrationResponse.Builder SetClientSecretExpiresAt (global::Java.Lang.Long clientSecretExpiresAt)
+			{
+				if (id_setClientSecretExpiresAt_Ljava_lang_Long_ == IntPtr.Zero)
+					id_setClientSecretExpiresAt_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setClientSecretExpiresAt", "(Ljava/lang/Long;)Lnet/openid/appauth/RegistrationResponse$Builder;");
+				IntPtr native_clientSecretExpiresAt = JNIEnv.ToLocalJniHandle (clientSecretExpiresAt);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse.Builder> (JNIEnv.CallObjectMethod (Handle, id_setClientSecretExpiresAt_Ljava_lang_Long_, new JValue (native_clientSecretExpiresAt)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_clientSecretExpiresAt);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.Builder']/method[@name='setRegistrationAccessToken' and count(parameter)=1]"
+			[Register ("setRegistrationAccessToken", "(Ljava/lang/String;)Lnet/openid/appauth/RegistrationResponse$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.RegistrationResponse.Builder SetRegistrationAccessToken (string registrationAccessToken)
+			{
+				if (id_setRegistrationAccessToken_Ljava_lang_String_ == IntPtr.Zero)
+					id_setRegistrationAccessToken_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setRegistrationAccessToken", "(Ljava/lang/String;)Lnet/openid/appauth/RegistrationResponse$Builder;");
+				IntPtr native_registrationAccessToken = JNIEnv.NewString (registrationAccessToken);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse.Builder> (JNIEnv.CallObjectMethod (Handle, id_setRegistrationAccessToken_Ljava_lang_String_, new JValue (native_registrationAccessToken)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_registrationAccessToken);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.Builder']/method[@name='setRegistrationClientUri' and count(parameter)=1]"
+			[Register ("setRegistrationClientUri", "(Landroid/net/Uri;)Lnet/openid/appauth/RegistrationResponse$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.RegistrationResponse.Builder SetRegistrationClientUri (global::Android.Net.Uri registrationClientUri)
+			{
+				if (id_setRegistrationClientUri_Landroid_net_Uri_ == IntPtr.Zero)
+					id_setRegistrationClientUri_Landroid_net_Uri_ = JNIEnv.GetMethodID (class_ref, "setRegistrationClientUri", "(Landroid/net/Uri;)Lnet/openid/appauth/RegistrationResponse$Builder;");
+				IntPtr native_registrationClientUri = JNIEnv.ToLocalJniHandle (registrationClientUri);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse.Builder> (JNIEnv.CallObjectMethod (Handle, id_setRegistrationClientUri_Landroid_net_Uri_, new JValue (native_registrationClientUri)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_registrationClientUri);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.Builder']/method[@name='setRequest' and count(parameter)=1]"
+			[Register ("setRequest", "(Lnet/openid/appauth/RegistrationRequest;)Lnet/openid/appauth/RegistrationResponse$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.RegistrationResponse.Builder SetRequest (global::OpenId.AppAuth.RegistrationRequest request)
+			{
+				if (id_setRequest_Lnet_openid_appauth_RegistrationRequest_ == IntPtr.Zero)
+					id_setRequest_Lnet_openid_appauth_RegistrationRequest_ = JNIEnv.GetMethodID (class_ref, "setRequest", "(Lnet/openid/appauth/RegistrationRequest;)Lnet/openid/appauth/RegistrationResponse$Builder;");
+				IntPtr native_request = JNIEnv.ToLocalJniHandle (request);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse.Builder> (JNIEnv.CallObjectMethod (Handle, id_setRequest_Lnet_openid_appauth_RegistrationRequest_, new JValue (native_request)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_request);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.Builder']/method[@name='setTokenEndpointAuthMethod' and count(parameter)=1]"
+			[Register ("setTokenEndpointAuthMethod", "(Ljava/lang/String;)Lnet/openid/appauth/RegistrationResponse$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.RegistrationResponse.Builder SetTokenEndpointAuthMethod (string tokenEndpointAuthMethod)
+			{
+				if (id_setTokenEndpointAuthMethod_Ljava_lang_String_ == IntPtr.Zero)
+					id_setTokenEndpointAuthMethod_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTokenEndpointAuthMethod", "(Ljava/lang/String;)Lnet/openid/appauth/RegistrationResponse$Builder;");
+				IntPtr native_tokenEndpointAuthMethod = JNIEnv.NewString (tokenEndpointAuthMethod);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.RegistrationResponse.Builder> (JNIEnv.CallObjectMethod (Handle, id_setTokenEndpointAuthMethod_Ljava_lang_String_, new JValue (native_tokenEndpointAuthMethod)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_tokenEndpointAuthMethod);
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.MissingArgumentException']"
@@ -469,6 +655,25 @@ namespace OpenId.AppAuth {
 			#pragma warning restore 0169
 
 			static IntPtr id_ctor_Ljava_lang_String_;
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.MissingArgumentException']/constructor[@name='RegistrationResponse.MissingArgumentException' and count(parameter)=1]"
+			[Register (".ctor", "(Ljava/lang/String;)V", "")]
+			public unsafe MissingArgumentException (string field) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				IntPtr native_field = JNIEnv.NewString (field);
+				try {
+					JValue[] __args = new JValue[] { new JValue (native_field) };
+					if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
+						id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
+					SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_field);
+				}
+			}
+
 			static IntPtr id_getMissingField;
 			public virtual string MissingField {
 				// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='RegistrationResponse.MissingArgumentException']/method[@name='getMissingField' and count(parameter)=0]"

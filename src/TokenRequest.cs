@@ -230,6 +230,34 @@ namespace OpenId.AppAuth {
 		static IntPtr id_jsonDeserialize_Ljava_lang_String_;
 		static IntPtr id_jsonDeserialize_Lorg_json_JSONObject_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest']/method[@name='jsonDeserialize' and count(parameter)=1]"
+		[Register ("jsonDeserialize", "(Ljava/lang/String;)Lnet/openid/appauth/TokenRequest;", "")]
+		public static unsafe global::OpenId.AppAuth.TokenRequest JsonDeserialize (string json)
+		{
+			if (id_jsonDeserialize_Ljava_lang_String_ == IntPtr.Zero)
+				id_jsonDeserialize_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "jsonDeserialize", "(Ljava/lang/String;)Lnet/openid/appauth/TokenRequest;");
+			IntPtr native_json = JNIEnv.NewString (json);
+			try {
+				return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.TokenRequest> (JNIEnv.CallStaticObjectMethod (class_ref, id_jsonDeserialize_Ljava_lang_String_, new JValue (native_json)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_json);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest']/method[@name='jsonDeserialize' and count(parameter)=1]"
+		[Register ("jsonDeserialize", "(Lorg/json/JSONObject;)Lnet/openid/appauth/TokenRequest;", "")]
+		public static unsafe global::OpenId.AppAuth.TokenRequest JsonDeserialize (global::Org.Json.JSONObject json)
+		{
+			if (id_jsonDeserialize_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_jsonDeserialize_Lorg_json_JSONObject_ = JNIEnv.GetStaticMethodID (class_ref, "jsonDeserialize", "(Lorg/json/JSONObject;)Lnet/openid/appauth/TokenRequest;");
+			IntPtr native_json = JNIEnv.ToLocalJniHandle (json);
+			try {
+				return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.TokenRequest> (JNIEnv.CallStaticObjectMethod (class_ref, id_jsonDeserialize_Lorg_json_JSONObject_, new JValue (native_json)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_json);
+			}
+		}
+
 		static IntPtr id_getRequestParameters;
 		static Delegate cb_getRequestParameters;
 #pragma warning disable 0169
@@ -408,6 +436,181 @@ namespace OpenId.AppAuth {
 			static IntPtr id_setScope_Ljava_lang_String_;
 			static IntPtr id_setScopes_Ljava_lang_Iterable_;
 			static IntPtr id_setScopes_arrayLjava_lang_String_;
+
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest.Builder']/constructor[@name='TokenRequest.Builder' and count(parameter)=2]"
+			[Register (".ctor", "(Lnet/openid/appauth/AuthorizationServiceConfiguration;Ljava/lang/String;)V", "")]
+			public unsafe Builder (global::OpenId.AppAuth.AuthorizationServiceConfiguration configuration, string clientId) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				IntPtr native_configuration = JNIEnv.ToLocalJniHandle (configuration);
+				IntPtr native_clientId = JNIEnv.NewString (clientId);
+				try {
+					JValue[] __args = new JValue[] { new JValue (native_configuration), new JValue (native_clientId) };
+					if (id_ctor_Lnet_openid_appauth_AuthorizationServiceConfiguration_Ljava_lang_String_ == IntPtr.Zero)
+						id_ctor_Lnet_openid_appauth_AuthorizationServiceConfiguration_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lnet/openid/appauth/AuthorizationServiceConfiguration;Ljava/lang/String;)V");
+					SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Lnet_openid_appauth_AuthorizationServiceConfiguration_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lnet_openid_appauth_AuthorizationServiceConfiguration_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_configuration);
+					JNIEnv.DeleteLocalRef (native_clientId);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest.Builder']/method[@name='setAdditionalParameters' and count(parameter)=1]"
+			[Register ("setAdditionalParameters", "(Ljava/util/Map;)Lnet/openid/appauth/TokenRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.TokenRequest.Builder SetAdditionalParameters (global::System.Collections.Generic.IDictionary<string, string> additionalParameters)
+			{
+				if (id_setAdditionalParameters_Ljava_util_Map_ == IntPtr.Zero)
+					id_setAdditionalParameters_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "setAdditionalParameters", "(Ljava/util/Map;)Lnet/openid/appauth/TokenRequest$Builder;");
+				IntPtr native_additionalParameters = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (additionalParameters);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.TokenRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setAdditionalParameters_Ljava_util_Map_, new JValue (native_additionalParameters)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_additionalParameters);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest.Builder']/method[@name='setAuthorizationCode' and count(parameter)=1]"
+			[Register ("setAuthorizationCode", "(Ljava/lang/String;)Lnet/openid/appauth/TokenRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.TokenRequest.Builder SetAuthorizationCode (string authorizationCode)
+			{
+				if (id_setAuthorizationCode_Ljava_lang_String_ == IntPtr.Zero)
+					id_setAuthorizationCode_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAuthorizationCode", "(Ljava/lang/String;)Lnet/openid/appauth/TokenRequest$Builder;");
+				IntPtr native_authorizationCode = JNIEnv.NewString (authorizationCode);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.TokenRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setAuthorizationCode_Ljava_lang_String_, new JValue (native_authorizationCode)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_authorizationCode);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest.Builder']/method[@name='setClientId' and count(parameter)=1]"
+			[Register ("setClientId", "(Ljava/lang/String;)Lnet/openid/appauth/TokenRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.TokenRequest.Builder SetClientId (string clientId)
+			{
+				if (id_setClientId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setClientId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setClientId", "(Ljava/lang/String;)Lnet/openid/appauth/TokenRequest$Builder;");
+				IntPtr native_clientId = JNIEnv.NewString (clientId);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.TokenRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setClientId_Ljava_lang_String_, new JValue (native_clientId)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_clientId);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest.Builder']/method[@name='setCodeVerifier' and count(parameter)=1]"
+			[Register ("setCodeVerifier", "(Ljava/lang/String;)Lnet/openid/appauth/TokenRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.TokenRequest.Builder SetCodeVerifier (string codeVerifier)
+			{
+				if (id_setCodeVerifier_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCodeVerifier_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCodeVerifier", "(Ljava/lang/String;)Lnet/openid/appauth/TokenRequest$Builder;");
+				IntPtr native_codeVerifier = JNIEnv.NewString (codeVerifier);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.TokenRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setCodeVerifier_Ljava_lang_String_, new JValue (native_codeVerifier)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_codeVerifier);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest.Builder']/method[@name='setConfiguration' and count(parameter)=1]"
+			[Register ("setConfiguration", "(Lnet/openid/appauth/AuthorizationServiceConfiguration;)Lnet/openid/appauth/TokenRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.TokenRequest.Builder SetConfiguration (global::OpenId.AppAuth.AuthorizationServiceConfiguration configuration)
+			{
+				if (id_setConfiguration_Lnet_openid_appauth_AuthorizationServiceConfiguration_ == IntPtr.Zero)
+					id_setConfiguration_Lnet_openid_appauth_AuthorizationServiceConfiguration_ = JNIEnv.GetMethodID (class_ref, "setConfiguration", "(Lnet/openid/appauth/AuthorizationServiceConfiguration;)Lnet/openid/appauth/TokenRequest$Builder;");
+				IntPtr native_configuration = JNIEnv.ToLocalJniHandle (configuration);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.TokenRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setConfiguration_Lnet_openid_appauth_AuthorizationServiceConfiguration_, new JValue (native_configuration)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_configuration);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest.Builder']/method[@name='setGrantType' and count(parameter)=1]"
+			[Register ("setGrantType", "(Ljava/lang/String;)Lnet/openid/appauth/TokenRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.TokenRequest.Builder SetGrantType (string grantType)
+			{
+				if (id_setGrantType_Ljava_lang_String_ == IntPtr.Zero)
+					id_setGrantType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setGrantType", "(Ljava/lang/String;)Lnet/openid/appauth/TokenRequest$Builder;");
+				IntPtr native_grantType = JNIEnv.NewString (grantType);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.TokenRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setGrantType_Ljava_lang_String_, new JValue (native_grantType)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_grantType);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest.Builder']/method[@name='setRedirectUri' and count(parameter)=1]"
+			[Register ("setRedirectUri", "(Landroid/net/Uri;)Lnet/openid/appauth/TokenRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.TokenRequest.Builder SetRedirectUri (global::Android.Net.Uri redirectUri)
+			{
+				if (id_setRedirectUri_Landroid_net_Uri_ == IntPtr.Zero)
+					id_setRedirectUri_Landroid_net_Uri_ = JNIEnv.GetMethodID (class_ref, "setRedirectUri", "(Landroid/net/Uri;)Lnet/openid/appauth/TokenRequest$Builder;");
+				IntPtr native_redirectUri = JNIEnv.ToLocalJniHandle (redirectUri);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.TokenRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setRedirectUri_Landroid_net_Uri_, new JValue (native_redirectUri)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_redirectUri);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest.Builder']/method[@name='setRefreshToken' and count(parameter)=1]"
+			[Register ("setRefreshToken", "(Ljava/lang/String;)Lnet/openid/appauth/TokenRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.TokenRequest.Builder SetRefreshToken (string refreshToken)
+			{
+				if (id_setRefreshToken_Ljava_lang_String_ == IntPtr.Zero)
+					id_setRefreshToken_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setRefreshToken", "(Ljava/lang/String;)Lnet/openid/appauth/TokenRequest$Builder;");
+				IntPtr native_refreshToken = JNIEnv.NewString (refreshToken);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.TokenRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setRefreshToken_Ljava_lang_String_, new JValue (native_refreshToken)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_refreshToken);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest.Builder']/method[@name='setScope' and count(parameter)=1]"
+			[Register ("setScope", "(Ljava/lang/String;)Lnet/openid/appauth/TokenRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.TokenRequest.Builder SetScope (string scope)
+			{
+				if (id_setScope_Ljava_lang_String_ == IntPtr.Zero)
+					id_setScope_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setScope", "(Ljava/lang/String;)Lnet/openid/appauth/TokenRequest$Builder;");
+				IntPtr native_scope = JNIEnv.NewString (scope);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.TokenRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setScope_Ljava_lang_String_, new JValue (native_scope)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_scope);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest.Builder']/method[@name='setScopes' and count(parameter)=1]"
+			[Register ("setScopes", "(Ljava/lang/Iterable;)Lnet/openid/appauth/TokenRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.TokenRequest.Builder SetScopes (global::System.Collections.Generic.IEnumerable<string> scopes)
+			{
+				if (id_setScopes_Ljava_lang_Iterable_ == IntPtr.Zero)
+					id_setScopes_Ljava_lang_Iterable_ = JNIEnv.GetMethodID (class_ref, "setScopes", "(Ljava/lang/Iterable;)Lnet/openid/appauth/TokenRequest$Builder;");
+				IntPtr native_scopes = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (scopes);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.TokenRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setScopes_Ljava_lang_Iterable_, new JValue (native_scopes)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_scopes);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest.Builder']/method[@name='setScopes' and count(parameter)=1]"
+			[Register ("setScopes", "([Ljava/lang/String;)Lnet/openid/appauth/TokenRequest$Builder;", "")]
+			public unsafe global::OpenId.AppAuth.TokenRequest.Builder SetScopes (params string[] scopes)
+			{
+				if (id_setScopes_arrayLjava_lang_String_ == IntPtr.Zero)
+					id_setScopes_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setScopes", "([Ljava/lang/String;)Lnet/openid/appauth/TokenRequest$Builder;");
+				IntPtr native_scopes = JNIEnv.NewArray (scopes);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.TokenRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setScopes_arrayLjava_lang_String_, new JValue (native_scopes)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_scopes);
+				}
+			}
 		}
 	}
 }

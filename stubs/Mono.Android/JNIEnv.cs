@@ -617,6 +617,24 @@ namespace Android.Runtime {
 			return array;
 		}
 
+		public static IntPtr NewArray (string[] items)
+		{
+			if (items == null)
+				return IntPtr.Zero;
+			var cls = FindClass ("java/lang/String");
+			try {
+				var array = NewObjectArray (items.Length, cls);
+				for (int i = 0; i < items.Length; i++) {
+					var item = NewString (items [i]);
+					SetObjectArrayElement (array, i, item);
+					DeleteLocalRef (item);
+				}
+				return array;
+			} finally {
+				DeleteGlobalRef (cls);
+			}
+		}
+
 		public static IntPtr NewArray (Java.Lang.Object[] items)
 		{
 			if (items == null)

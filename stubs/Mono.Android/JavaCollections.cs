@@ -243,7 +243,7 @@ namespace Android.Runtime {
 			return l;
 		}
 
-		public static IntPtr ToLocalJniHandle (IList<T> items)
+		public static IntPtr ToLocalJniHandle (IEnumerable<T> items)
 		{
 			return items == null ? IntPtr.Zero : JavaCollection.NewCollection ("java/util/ArrayList", items);
 		}

@@ -73,7 +73,9 @@ namespace Java.Interop {
 			var cls = JNIEnv.GetObjectClass (handle);
 			while (cls != IntPtr.Zero) {
 				var t = Lookup (JNIEnv.GetClassName (cls).Replace ('.', '/'));
-				if (t != null && wanted.IsAssignableFrom (t) && !t.IsAbstract) {
+				if (t != null && t.IsAbstract)
+					t = t.Assembly.GetType (t.FullName + "Invoker");
+				if (t != null && wanted.IsAssignableFrom (t)) {
 					JNIEnv.DeleteLocalRef (cls);
 					return t;
 				}
