@@ -2,9 +2,12 @@
 // service configuration from a discovery document and back from its JSON, and an
 // AuthorizationException from an error redirect and back from its intent; an authorization
 // request with scopes and PKCE, the response of a redirect that carries its code and state, and
-// the token exchange request that follows.
+// the token exchange request that follows; browsers installed on the stand-in device, listed and
+// selected by a whitelist, a blacklist and a version range.
 using System;
+using System.Text;
 using OpenId.AppAuth;
+using OpenId.AppAuth.Browser;
 using Org.Json;
 using Uri = Android.Net.Uri;
 
@@ -47,5 +50,23 @@ static class Program {
 		Console.WriteLine ("response:              code " + response.AuthorizationCode + ", state matches: " + (response.State == request.State));
 		foreach (var param in response.CreateTokenExchangeRequest ().RequestParameters)
 			Console.WriteLine ("token request:         " + param.Key + "=" + param.Value);
+	
+		var foxSignature = Encoding.ASCII.GetBytes ("example fox certificate");
+		var owlSignature = Encoding.ASCII.GetBytes ("example owl certificate");
+		StandIn.Device.InstallBrowser ("org.example.fox", "57.0.2", foxSignature, false, false);
+		StandIn.Device.InstallBrowser ("org.example.owl", "12.1", owlSignature, true, true);
+		StandIn.Device.InstallBrowser ("org.example.bat", "3.0", Encoding.ASCII.GetBytes ("example bat certificate"), false, true);
+		var context = Android.App.Application.Context;
+		foreach (var browser in BrowserSelector.GetAllBrowsers (context))
+			Console.WriteLine ("installed browser:     " + browser);
+		string foxHash = BrowserDescriptor.GenerateSignatureHash (new Android.Content.PM.Signature (foxSignature));
+		string owlHash = BrowserDescriptor.GenerateSignatureHash (new Android.Content.PM.Signature (owlSignature));
+		var whitelist = new BrowserWhitelist (new VersionedBrowserMatcher ("org.example.fox", foxHash, false, VersionRange.AnyVersion));
+		Console.WriteLine ("whitelist selects:     " + BrowserSelector.Select (context, whitelist));
+		var blacklist = new BrowserBlacklist (new VersionedBrowserMatcher ("org.example.owl", owlHash, true, VersionRange.AnyVersion),
+			new VersionedBrowserMatcher ("org.example.owl", owlHash, false, VersionRange.AnyVersion));
+		Console.WriteLine ("blacklist selects:     " + BrowserSelector.Select (context, blacklist));
+		var range = new VersionedBrowserMatcher ("org.example.owl", owlHash, true, VersionRange.AtLeast ("13"));
+		Console.WriteLine ("owl >= 13 selects:     " + (BrowserSelector.Select (context, range)?.ToString () ?? "none"));
 	}
 }

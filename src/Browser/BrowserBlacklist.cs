@@ -21,6 +21,25 @@ namespace OpenId.AppAuth.Browser {
 		internal new static IntPtr java_class_handle;
 		static IntPtr id_ctor_arrayLnet_openid_appauth_browser_BrowserMatcher_;
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='BrowserBlacklist']/constructor[@name='BrowserBlacklist' and count(parameter)=1]"
+		[Register (".ctor", "([Lnet/openid/appauth/browser/BrowserMatcher;)V", "")]
+		public unsafe BrowserBlacklist (params global::OpenId.AppAuth.Browser.IBrowserMatcher[] matchers) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_matchers = JNIEnv.NewArray (matchers);
+			try {
+				JValue[] __args = new JValue[] { new JValue (native_matchers) };
+				if (id_ctor_arrayLnet_openid_appauth_browser_BrowserMatcher_ == IntPtr.Zero)
+					id_ctor_arrayLnet_openid_appauth_browser_BrowserMatcher_ = JNIEnv.GetMethodID (class_ref, "<init>", "([Lnet/openid/appauth/browser/BrowserMatcher;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_arrayLnet_openid_appauth_browser_BrowserMatcher_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_arrayLnet_openid_appauth_browser_BrowserMatcher_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_matchers);
+			}
+		}
+
 		static Delegate cb_matches_Lnet_openid_appauth_browser_BrowserDescriptor_;
 #pragma warning disable 0169
 		static Delegate GetMatches_Lnet_openid_appauth_browser_BrowserDescriptor_Handler ()

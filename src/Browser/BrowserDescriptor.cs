@@ -35,6 +35,48 @@ namespace OpenId.AppAuth.Browser {
 		static IntPtr id_ctor_Landroid_content_pm_PackageInfo_Z;
 		static IntPtr id_ctor_Ljava_lang_String_Ljava_util_Set_Ljava_lang_String_Z;
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='BrowserDescriptor']/constructor[@name='BrowserDescriptor' and count(parameter)=2]"
+		[Register (".ctor", "(Landroid/content/pm/PackageInfo;Z)V", "")]
+		public unsafe BrowserDescriptor (global::Android.Content.PM.PackageInfo packageInfo, bool useCustomTab) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_packageInfo = JNIEnv.ToLocalJniHandle (packageInfo);
+			try {
+				JValue[] __args = new JValue[] { new JValue (native_packageInfo), new JValue (useCustomTab) };
+				if (id_ctor_Landroid_content_pm_PackageInfo_Z == IntPtr.Zero)
+					id_ctor_Landroid_content_pm_PackageInfo_Z = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/pm/PackageInfo;Z)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_pm_PackageInfo_Z, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_pm_PackageInfo_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_packageInfo);
+			}
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='BrowserDescriptor']/constructor[@name='BrowserDescriptor' and count(parameter)=4]"
+		[Register (".ctor", "(Ljava/lang/String;Ljava/util/Set;Ljava/lang/String;Z)V", "")]
+		public unsafe BrowserDescriptor (string packageName, global::System.Collections.Generic.ICollection<string> signatureHashes, string version, bool useCustomTab) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_packageName = JNIEnv.NewString (packageName);
+			IntPtr native_signatureHashes = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (signatureHashes);
+			IntPtr native_version = JNIEnv.NewString (version);
+			try {
+				JValue[] __args = new JValue[] { new JValue (native_packageName), new JValue (native_signatureHashes), new JValue (native_version), new JValue (useCustomTab) };
+				if (id_ctor_Ljava_lang_String_Ljava_util_Set_Ljava_lang_String_Z == IntPtr.Zero)
+					id_ctor_Ljava_lang_String_Ljava_util_Set_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;Ljava/util/Set;Ljava/lang/String;Z)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_Ljava_util_Set_Ljava_lang_String_Z, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_Ljava_util_Set_Ljava_lang_String_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_packageName);
+				JNIEnv.DeleteLocalRef (native_signatureHashes);
+				JNIEnv.DeleteLocalRef (native_version);
+			}
+		}
+
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='BrowserDescriptor']/field[@name='packageName']"
 		[global::Android.Runtime.Register ("packageName")]
 		public string PackageName {
@@ -167,6 +209,34 @@ namespace OpenId.AppAuth.Browser {
 
 		static IntPtr id_generateSignatureHash_Landroid_content_pm_Signature_;
 		static IntPtr id_generateSignatureHashes_arrayLandroid_content_pm_Signature_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='BrowserDescriptor']/method[@name='generateSignatureHash' and count(parameter)=1]"
+		[Register ("generateSignatureHash", "(Landroid/content/pm/Signature;)Ljava/lang/String;", "")]
+		public static unsafe string GenerateSignatureHash (global::Android.Content.PM.Signature signature)
+		{
+			if (id_generateSignatureHash_Landroid_content_pm_Signature_ == IntPtr.Zero)
+				id_generateSignatureHash_Landroid_content_pm_Signature_ = JNIEnv.GetStaticMethodID (class_ref, "generateSignatureHash", "(Landroid/content/pm/Signature;)Ljava/lang/String;");
+			IntPtr native_signature = JNIEnv.ToLocalJniHandle (signature);
+			try {
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod (class_ref, id_generateSignatureHash_Landroid_content_pm_Signature_, new JValue (native_signature)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_signature);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='BrowserDescriptor']/method[@name='generateSignatureHashes' and count(parameter)=1]"
+		[Register ("generateSignatureHashes", "([Landroid/content/pm/Signature;)Ljava/util/Set;", "")]
+		public static unsafe global::System.Collections.Generic.ICollection<string> GenerateSignatureHashes (params global::Android.Content.PM.Signature[] signatures)
+		{
+			if (id_generateSignatureHashes_arrayLandroid_content_pm_Signature_ == IntPtr.Zero)
+				id_generateSignatureHashes_arrayLandroid_content_pm_Signature_ = JNIEnv.GetStaticMethodID (class_ref, "generateSignatureHashes", "([Landroid/content/pm/Signature;)Ljava/util/Set;");
+			IntPtr native_signatures = JNIEnv.NewArray (signatures);
+			try {
+				return global::Android.Runtime.JavaSet<string>.FromJniHandle (JNIEnv.CallStaticObjectMethod (class_ref, id_generateSignatureHashes_arrayLandroid_content_pm_Signature_, new JValue (native_signatures)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_signatures);
+			}
+		}
 
 		internal static IntPtr class_ref {
 			get {

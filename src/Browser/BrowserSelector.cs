@@ -55,6 +55,36 @@ namespace OpenId.AppAuth.Browser {
 
 		static IntPtr id_select_Landroid_content_Context_Lnet_openid_appauth_browser_BrowserMatcher_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='BrowserSelector']/method[@name='getAllBrowsers' and count(parameter)=1]"
+		[Register ("getAllBrowsers", "(Landroid/content/Context;)Ljava/util/List;", "")]
+		public static unsafe global::System.Collections.Generic.IList<global::OpenId.AppAuth.Browser.BrowserDescriptor> GetAllBrowsers (global::Android.Content.Context context)
+		{
+			if (id_getAllBrowsers_Landroid_content_Context_ == IntPtr.Zero)
+				id_getAllBrowsers_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "getAllBrowsers", "(Landroid/content/Context;)Ljava/util/List;");
+			IntPtr native_context = JNIEnv.ToLocalJniHandle (context);
+			try {
+				return global::Android.Runtime.JavaList<global::OpenId.AppAuth.Browser.BrowserDescriptor>.FromJniHandle (JNIEnv.CallStaticObjectMethod (class_ref, id_getAllBrowsers_Landroid_content_Context_, new JValue (native_context)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_context);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='BrowserSelector']/method[@name='select' and count(parameter)=2]"
+		[Register ("select", "(Landroid/content/Context;Lnet/openid/appauth/browser/BrowserMatcher;)Lnet/openid/appauth/browser/BrowserDescriptor;", "")]
+		public static unsafe global::OpenId.AppAuth.Browser.BrowserDescriptor Select (global::Android.Content.Context context, global::OpenId.AppAuth.Browser.IBrowserMatcher browserMatcher)
+		{
+			if (id_select_Landroid_content_Context_Lnet_openid_appauth_browser_BrowserMatcher_ == IntPtr.Zero)
+				id_select_Landroid_content_Context_Lnet_openid_appauth_browser_BrowserMatcher_ = JNIEnv.GetStaticMethodID (class_ref, "select", "(Landroid/content/Context;Lnet/openid/appauth/browser/BrowserMatcher;)Lnet/openid/appauth/browser/BrowserDescriptor;");
+			IntPtr native_context = JNIEnv.ToLocalJniHandle (context);
+			IntPtr native_browserMatcher = JNIEnv.ToLocalJniHandle (browserMatcher);
+			try {
+				return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.BrowserDescriptor> (JNIEnv.CallStaticObjectMethod (class_ref, id_select_Landroid_content_Context_Lnet_openid_appauth_browser_BrowserMatcher_, new JValue (native_context), new JValue (native_browserMatcher)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_context);
+				JNIEnv.DeleteLocalRef (native_browserMatcher);
+			}
+		}
+
 		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("net/openid/appauth/browser/BrowserSelector", ref java_class_handle);

@@ -69,8 +69,34 @@ namespace OpenId.AppAuth.Browser {
 			public const string Signature = (string) "7fmduHKTdHHrlMvldlEqAIlSfii1tl35bxj1OXN5Ve8c4lU6URVu4xtSHc3BVZxS6WWJnxMDhIfQN0N0K2NDJg==";
 
 			static IntPtr id_customTab_Ljava_lang_String_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='Browsers.Chrome']/method[@name='customTab' and count(parameter)=1]"
+			[Register ("customTab", "(Ljava/lang/String;)Lnet/openid/appauth/browser/BrowserDescriptor;", "")]
+			public static unsafe global::OpenId.AppAuth.Browser.BrowserDescriptor CustomTab (string version)
+			{
+				if (id_customTab_Ljava_lang_String_ == IntPtr.Zero)
+					id_customTab_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "customTab", "(Ljava/lang/String;)Lnet/openid/appauth/browser/BrowserDescriptor;");
+				IntPtr native_version = JNIEnv.NewString (version);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.BrowserDescriptor> (JNIEnv.CallStaticObjectMethod (class_ref, id_customTab_Ljava_lang_String_, new JValue (native_version)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_version);
+				}
+			}
 
 			static IntPtr id_standaloneBrowser_Ljava_lang_String_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='Browsers.Chrome']/method[@name='standaloneBrowser' and count(parameter)=1]"
+			[Register ("standaloneBrowser", "(Ljava/lang/String;)Lnet/openid/appauth/browser/BrowserDescriptor;", "")]
+			public static unsafe global::OpenId.AppAuth.Browser.BrowserDescriptor StandaloneBrowser (string version)
+			{
+				if (id_standaloneBrowser_Ljava_lang_String_ == IntPtr.Zero)
+					id_standaloneBrowser_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "standaloneBrowser", "(Ljava/lang/String;)Lnet/openid/appauth/browser/BrowserDescriptor;");
+				IntPtr native_version = JNIEnv.NewString (version);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.BrowserDescriptor> (JNIEnv.CallStaticObjectMethod (class_ref, id_standaloneBrowser_Ljava_lang_String_, new JValue (native_version)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_version);
+				}
+			}
 
 			protected override IntPtr ThresholdClass {
 				get { return class_ref; }
@@ -126,6 +152,19 @@ namespace OpenId.AppAuth.Browser {
 			public const string SignatureHash = (string) "2gCe6pR_AO_Q2Vu8Iep-4AsiKNnUHQxu0FaDHO_qa178GByKybdT_BuE8_dYk99G5Uvx_gdONXAOO2EaXidpVQ==";
 
 			static IntPtr id_standaloneBrowser_Ljava_lang_String_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='Browsers.Firefox']/method[@name='standaloneBrowser' and count(parameter)=1]"
+			[Register ("standaloneBrowser", "(Ljava/lang/String;)Lnet/openid/appauth/browser/BrowserDescriptor;", "")]
+			public static unsafe global::OpenId.AppAuth.Browser.BrowserDescriptor StandaloneBrowser (string version)
+			{
+				if (id_standaloneBrowser_Ljava_lang_String_ == IntPtr.Zero)
+					id_standaloneBrowser_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "standaloneBrowser", "(Ljava/lang/String;)Lnet/openid/appauth/browser/BrowserDescriptor;");
+				IntPtr native_version = JNIEnv.NewString (version);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.BrowserDescriptor> (JNIEnv.CallStaticObjectMethod (class_ref, id_standaloneBrowser_Ljava_lang_String_, new JValue (native_version)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_version);
+				}
+			}
 
 			protected override IntPtr ThresholdClass {
 				get { return class_ref; }
@@ -175,8 +214,34 @@ namespace OpenId.AppAuth.Browser {
 			public const string SignatureHash = (string) "ABi2fbt8vkzj7SJ8aD5jc4xJFTDFntdkMrYXL3itsvqY1QIw-dZozdop5rgKNxjbrQAd5nntAGpgh9w84O1Xgg==";
 
 			static IntPtr id_customTab_Ljava_lang_String_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='Browsers.SBrowser']/method[@name='customTab' and count(parameter)=1]"
+			[Register ("customTab", "(Ljava/lang/String;)Lnet/openid/appauth/browser/BrowserDescriptor;", "")]
+			public static unsafe global::OpenId.AppAuth.Browser.BrowserDescriptor CustomTab (string version)
+			{
+				if (id_customTab_Ljava_lang_String_ == IntPtr.Zero)
+					id_customTab_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "customTab", "(Ljava/lang/String;)Lnet/openid/appauth/browser/BrowserDescriptor;");
+				IntPtr native_version = JNIEnv.NewString (version);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.BrowserDescriptor> (JNIEnv.CallStaticObjectMethod (class_ref, id_customTab_Ljava_lang_String_, new JValue (native_version)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_version);
+				}
+			}
 
 			static IntPtr id_standaloneBrowser_Ljava_lang_String_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='Browsers.SBrowser']/method[@name='standaloneBrowser' and count(parameter)=1]"
+			[Register ("standaloneBrowser", "(Ljava/lang/String;)Lnet/openid/appauth/browser/BrowserDescriptor;", "")]
+			public static unsafe global::OpenId.AppAuth.Browser.BrowserDescriptor StandaloneBrowser (string version)
+			{
+				if (id_standaloneBrowser_Ljava_lang_String_ == IntPtr.Zero)
+					id_standaloneBrowser_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "standaloneBrowser", "(Ljava/lang/String;)Lnet/openid/appauth/browser/BrowserDescriptor;");
+				IntPtr native_version = JNIEnv.NewString (version);
+				try {
+					return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.BrowserDescriptor> (JNIEnv.CallStaticObjectMethod (class_ref, id_standaloneBrowser_Ljava_lang_String_, new JValue (native_version)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_version);
+				}
+			}
 
 			protected override IntPtr ThresholdClass {
 				get { return class_ref; }

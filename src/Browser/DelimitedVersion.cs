@@ -20,6 +20,26 @@ namespace OpenId.AppAuth.Browser {
 		internal new static IntPtr java_class_handle;
 		static IntPtr id_ctor_arrayJ;
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='DelimitedVersion']/constructor[@name='DelimitedVersion' and count(parameter)=1]"
+		[Register (".ctor", "([J)V", "")]
+		public unsafe DelimitedVersion (long[] numbers) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_numbers = JNIEnv.NewArray (numbers);
+			try {
+				JValue[] __args = new JValue[] { new JValue (native_numbers) };
+				if (id_ctor_arrayJ == IntPtr.Zero)
+					id_ctor_arrayJ = JNIEnv.GetMethodID (class_ref, "<init>", "([J)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_arrayJ, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_arrayJ, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_numbers);
+			}
+		}
+
+
 		static Delegate cb_compareTo_Lnet_openid_appauth_browser_DelimitedVersion_;
 #pragma warning disable 0169
 		static Delegate GetCompareTo_Lnet_openid_appauth_browser_DelimitedVersion_Handler ()
@@ -59,6 +79,20 @@ namespace OpenId.AppAuth.Browser {
 		}
 
 		static IntPtr id_parse_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='DelimitedVersion']/method[@name='parse' and count(parameter)=1]"
+		[Register ("parse", "(Ljava/lang/String;)Lnet/openid/appauth/browser/DelimitedVersion;", "")]
+		public static unsafe global::OpenId.AppAuth.Browser.DelimitedVersion Parse (string versionString)
+		{
+			if (id_parse_Ljava_lang_String_ == IntPtr.Zero)
+				id_parse_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "parse", "(Ljava/lang/String;)Lnet/openid/appauth/browser/DelimitedVersion;");
+			IntPtr native_versionString = JNIEnv.NewString (versionString);
+			try {
+				return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.DelimitedVersion> (JNIEnv.CallStaticObjectMethod (class_ref, id_parse_Ljava_lang_String_, new JValue (native_versionString)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_versionString);
+			}
+		}
 
 		internal static IntPtr class_ref {
 			get {

@@ -19,6 +19,25 @@ namespace OpenId.AppAuth.Browser {
 		internal new static IntPtr java_class_handle;
 		static IntPtr id_ctor_Lnet_openid_appauth_browser_BrowserDescriptor_;
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='ExactBrowserMatcher']/constructor[@name='ExactBrowserMatcher' and count(parameter)=1]"
+		[Register (".ctor", "(Lnet/openid/appauth/browser/BrowserDescriptor;)V", "")]
+		public unsafe ExactBrowserMatcher (global::OpenId.AppAuth.Browser.BrowserDescriptor browser) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_browser = JNIEnv.ToLocalJniHandle (browser);
+			try {
+				JValue[] __args = new JValue[] { new JValue (native_browser) };
+				if (id_ctor_Lnet_openid_appauth_browser_BrowserDescriptor_ == IntPtr.Zero)
+					id_ctor_Lnet_openid_appauth_browser_BrowserDescriptor_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lnet/openid/appauth/browser/BrowserDescriptor;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Lnet_openid_appauth_browser_BrowserDescriptor_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lnet_openid_appauth_browser_BrowserDescriptor_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_browser);
+			}
+		}
+
 		static Delegate cb_matches_Lnet_openid_appauth_browser_BrowserDescriptor_;
 #pragma warning disable 0169
 		static Delegate GetMatches_Lnet_openid_appauth_browser_BrowserDescriptor_Handler ()

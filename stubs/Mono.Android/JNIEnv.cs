@@ -137,7 +137,7 @@ namespace Android.Runtime {
 			iGetStaticFieldID = 144, iGetStaticObjectField = 145,
 			iNewString = 163, iGetStringLength = 164, iGetStringChars = 165, iReleaseStringChars = 166,
 			iGetArrayLength = 171, iNewObjectArray = 172, iGetObjectArrayElement = 173, iSetObjectArrayElement = 174,
-			iNewByteArray = 176, iGetByteArrayRegion = 200, iSetByteArrayRegion = 208,
+			iNewByteArray = 176, iGetByteArrayRegion = 200, iSetByteArrayRegion = 208, iNewLongArray = 180, iSetLongArrayRegion = 212,
 			iRegisterNatives = 215, iExceptionCheck = 228;
 
 		/// <summary>Raises a pending Java exception as the C# exception that wraps it.</summary>
@@ -617,6 +617,16 @@ namespace Android.Runtime {
 			return array;
 		}
 
+		public static IntPtr NewArray (long[] items)
+		{
+			if (items == null)
+				return IntPtr.Zero;
+			var array = CheckRef (((delegate* unmanaged<IntPtr, int, IntPtr>) Fn [iNewLongArray]) (Handle, items.Length));
+			fixed (long* l = items)
+				((delegate* unmanaged<IntPtr, IntPtr, int, int, long*, void>) Fn [iSetLongArrayRegion]) (Handle, array, 0, items.Length, l);
+			return array;
+		}
+
 		public static IntPtr NewArray (string[] items)
 		{
 			if (items == null)
@@ -629,6 +639,22 @@ namespace Android.Runtime {
 					SetObjectArrayElement (array, i, item);
 					DeleteLocalRef (item);
 				}
+				return array;
+			} finally {
+				DeleteGlobalRef (cls);
+			}
+		}
+
+		/// <summary>A Java array whose element class is the one that T binds.</summary>
+		public static IntPtr NewArray<T> (T[] items) where T : class, IJavaObject
+		{
+			if (items == null)
+				return IntPtr.Zero;
+			var cls = Java.Interop.TypeManager.GetJavaClass (typeof (T));
+			try {
+				var array = NewObjectArray (items.Length, cls);
+				for (int i = 0; i < items.Length; i++)
+					SetObjectArrayElement (array, i, items [i] == null ? IntPtr.Zero : items [i].Handle);
 				return array;
 			} finally {
 				DeleteGlobalRef (cls);

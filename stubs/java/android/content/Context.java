@@ -1,0 +1,15 @@
+// Stand-in for the Android host's android.content.Context (no Android device here): the app's
+// view of the stand-in device.
+package android.content;
+
+import android.content.pm.PackageManager;
+
+public class Context {
+
+    public Context() {
+    }
+
+    public PackageManager getPackageManager() {
+        return new PackageManager();
+    }
+}
