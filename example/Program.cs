@@ -3,16 +3,21 @@
 // AuthorizationException from an error redirect and back from its intent; an authorization
 // request with scopes and PKCE, the response of a redirect that carries its code and state, and
 // the token exchange request that follows; browsers installed on the stand-in device, listed and
-// selected by a whitelist, a blacklist and a version range.
+// selected by a whitelist, a blacklist and a version range; then, against the OAuth server
+// stand-in: its configuration fetched, a client registered, a code from its /authorize exchanged
+// for tokens with each client authentication, and the tokens refreshed.
 using System;
+using System.Collections.Generic;
+using System.Net.Http;
 using System.Text;
+using System.Threading.Tasks;
 using OpenId.AppAuth;
 using OpenId.AppAuth.Browser;
 using Org.Json;
 using Uri = Android.Net.Uri;
 
 static class Program {
-	static void Main ()
+	static async Task Main ()
 	{
 		string verifier = CodeVerifierUtil.GenerateRandomCodeVerifier ();
 		Console.WriteLine ("code_verifier:         " + verifier);
@@ -68,5 +73,35 @@ static class Program {
 		Console.WriteLine ("blacklist selects:     " + BrowserSelector.Select (context, blacklist));
 		var range = new VersionedBrowserMatcher ("org.example.owl", owlHash, true, VersionRange.AtLeast ("13"));
 		Console.WriteLine ("owl >= 13 selects:     " + (BrowserSelector.Select (context, range)?.ToString () ?? "none"));
+	
+		using var server = new OAuthServer.Server ();
+		var issuerConfig = await AuthorizationServiceConfiguration.FetchFromIssuerAsync (Uri.Parse (server.Issuer));
+		Console.WriteLine ("fetched configuration: " + issuerConfig.ToJsonString ());
+		var service = new AuthorizationService (context);
+		var registration = await service.PerformRegistrationRequestAsync (
+			new RegistrationRequest.Builder (issuerConfig, new List<Uri> { redirect }).Build ());
+		Console.WriteLine ("registered client:     " + registration.ClientId + " secret " + registration.ClientSecret
+			+ " (" + registration.TokenEndpointAuthMethod + ")");
+		server.AddClient ("example-public", null, null, redirect.ToString ());
+		var clients = new (string id, IClientAuthentication authentication) [] {
+			(registration.ClientId, new ClientSecretBasic (registration.ClientSecret)),
+			(registration.ClientId, new ClientSecretPost (registration.ClientSecret)),
+			("example-public", NoClientAuthentication.Instance),
+		};
+		using var http = new HttpClient (new HttpClientHandler { AllowAutoRedirect = false });
+		foreach (var (id, authentication) in clients) {
+			var codeRequest = new AuthorizationRequest.Builder (issuerConfig, id, ResponseTypeValues.Code, redirect)
+				.SetScope ("openid offline_access").SetState (Guid.NewGuid ().ToString ("N"))
+				.SetCodeVerifier (CodeVerifierUtil.GenerateRandomCodeVerifier ()).Build ();
+			var location = (await http.GetAsync (codeRequest.ToUri ().ToString ())).Headers.Location.OriginalString;
+			var codeResponse = new AuthorizationResponse.Builder (codeRequest).FromUri (Uri.Parse (location)).Build ();
+			var tokens = await service.PerformTokenRequestAsync (codeResponse.CreateTokenExchangeRequest (), authentication);
+			Console.WriteLine ("tokens (" + authentication.GetType ().Name + "): access " + tokens.AccessToken + ", refresh " + tokens.RefreshToken
+				+ ", expires " + DateTimeOffset.FromUnixTimeMilliseconds ((long) tokens.AccessTokenExpirationTime).ToString ("u"));
+			var refreshed = await service.PerformTokenRequestAsync (
+				new TokenRequest.Builder (issuerConfig, id).SetRefreshToken (tokens.RefreshToken).Build (), authentication);
+			Console.WriteLine ("refreshed:             access " + refreshed.AccessToken);
+		}
+		service.Dispose ();
 	}
 }

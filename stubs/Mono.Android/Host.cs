@@ -202,8 +202,55 @@ namespace Org.Json {
 }
 
 namespace Java.Net {
+	[Register ("java/net/URL", DoNotGenerateAcw=true)]
+	public sealed class URL : global::Java.Lang.Object {
+		static IntPtr java_class_handle_url, id_ctor, id_openConnection;
+		static IntPtr url_class {
+			get { return JNIEnv.FindClass ("java/net/URL", ref java_class_handle_url); }
+		}
+
+		internal URL (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		/// <summary>A malformed spec throws java.net.MalformedURLException.</summary>
+		public URL (string spec) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (url_class, "<init>", "(Ljava/lang/String;)V");
+			IntPtr native_spec = JNIEnv.NewString (spec);
+			try {
+				SetHandle (JNIEnv.NewObject (url_class, id_ctor, new JValue (native_spec)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_spec);
+			}
+		}
+
+		/// <summary>For an http(s) URL the connection is a HttpURLConnection.</summary>
+		public URLConnection OpenConnection ()
+		{
+			if (id_openConnection == IntPtr.Zero)
+				id_openConnection = JNIEnv.GetMethodID (url_class, "openConnection", "()Ljava/net/URLConnection;");
+			return global::Java.Lang.Object.GetObject<URLConnection> (JNIEnv.CallObjectMethod (Handle, id_openConnection), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	[Register ("java/net/URLConnection", DoNotGenerateAcw=true)]
+	public abstract partial class URLConnection : global::Java.Lang.Object {
+		protected URLConnection (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	/// <summary>The concrete peer of a Java HttpURLConnection, as the runtime makes one for an abstract bound class.</summary>
+	sealed class HttpURLConnectionInvoker : HttpURLConnection {
+		public HttpURLConnectionInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
 	[Register ("java/net/HttpURLConnection", DoNotGenerateAcw=true)]
-	public abstract partial class HttpURLConnection : global::Java.Lang.Object {
+	public abstract partial class HttpURLConnection : URLConnection {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get { return JNIEnv.FindClass ("java/net/HttpURLConnection", ref java_class_handle); }

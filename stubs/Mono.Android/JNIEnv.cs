@@ -125,7 +125,7 @@ namespace Android.Runtime {
 		}
 
 		// JNI function table indices (JNINativeInterface).
-		const int iFindClass = 6, iGetSuperclass = 10, iExceptionOccurred = 15, iExceptionClear = 17,
+		const int iFindClass = 6, iGetSuperclass = 10, iThrow = 13, iThrowNew = 14, iExceptionOccurred = 15, iExceptionClear = 17,
 			iNewGlobalRef = 21, iDeleteGlobalRef = 22, iDeleteLocalRef = 23, iIsSameObject = 24, iNewLocalRef = 25,
 			iNewObjectA = 30, iGetObjectClass = 31, iIsInstanceOf = 32, iGetMethodID = 33,
 			iCallObjectMethodA = 36, iCallBooleanMethodA = 39, iCallIntMethodA = 51, iCallLongMethodA = 54, iCallVoidMethodA = 63,
@@ -684,6 +684,24 @@ namespace Android.Runtime {
 			fixed (byte* b = bytes)
 				((delegate* unmanaged<IntPtr, IntPtr, int, int, byte*, void>) Fn [iGetByteArrayRegion]) (Handle, array, 0, bytes.Length, b);
 			return bytes;
+		}
+
+		/// <summary>Makes the throwable pending in Java, for a native method that returns to Java.</summary>
+		internal static void Throw (IntPtr throwable)
+		{
+			((delegate* unmanaged<IntPtr, IntPtr, int>) Fn [iThrow]) (Handle, throwable);
+		}
+
+		internal static void ThrowNew (string javaClass, string message)
+		{
+			var cls = FindClass (javaClass);
+			var m = Marshal.StringToCoTaskMemUTF8 (message);
+			try {
+				((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>) Fn [iThrowNew]) (Handle, cls, m);
+			} finally {
+				Marshal.FreeCoTaskMem (m);
+				DeleteGlobalRef (cls);
+			}
 		}
 
 		/// <summary>RegisterNatives for one method of a class.</summary>

@@ -153,6 +153,7 @@ namespace Java.Lang {
 		{
 			if (handle == IntPtr.Zero)
 				return;
+			Java.Interop.JavaPeers.Release (this);
 			Peers.Detach (this, identity);
 			JNIEnv.DeleteGlobalRef (handle);
 			handle = IntPtr.Zero;

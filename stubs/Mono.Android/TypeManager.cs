@@ -110,6 +110,9 @@ namespace Java.Interop {
 		/// <summary>The Java peer of a managed object of the caller's own class, as a local reference.</summary>
 		internal static IntPtr CreatePeer (Java.Lang.Object obj)
 		{
+			var interfaces = JavaPeers.JavaInterfaces (obj.GetType ());
+			if (interfaces.Length > 0)
+				return JavaPeers.CreateProxy (obj, interfaces);
 			return JNIEnv.StartCreateInstance (obj.GetType (), "()V");
 		}
 	}

@@ -1,9 +1,15 @@
 // Replacement of the bound library's AuthorizationServiceConfiguration (written from the
 // binding's calls): the endpoints of an authorization service, given or taken from its
-// discovery document, and their JSON form.
+// discovery document, their JSON form, and the fetch of the document from the network.
 package net.openid.appauth;
 
 import android.net.Uri;
+
+import java.io.IOException;
+import java.net.HttpURLConnection;
+
+import net.openid.appauth.connectivity.ConnectionBuilder;
+import net.openid.appauth.connectivity.DefaultConnectionBuilder;
 
 import org.json.JSONException;
 import org.json.JSONObject;
@@ -79,6 +85,44 @@ public class AuthorizationServiceConfiguration {
                 Uri.parse(json.getString(KEY_TOKEN_ENDPOINT)),
                 json.isNull(KEY_REGISTRATION_ENDPOINT)
                         ? null : Uri.parse(json.getString(KEY_REGISTRATION_ENDPOINT)));
+    }
+
+    /** Fetches the discovery document at the issuer's .well-known/openid-configuration. */
+    public static void fetchFromIssuer(Uri openIdConnectIssuerUri, RetrieveConfigurationCallback callback) {
+        fetchFromUrl(openIdConnectIssuerUri.buildUpon().appendPath(WELL_KNOWN_PATH)
+                .appendPath(OPENID_CONFIGURATION_RESOURCE).build(), callback);
+    }
+
+    public static void fetchFromUrl(Uri openIdConnectDiscoveryUri, RetrieveConfigurationCallback callback) {
+        fetchFromUrl(openIdConnectDiscoveryUri, callback, DefaultConnectionBuilder.INSTANCE);
+    }
+
+    /** Off the calling thread; the callback gets the configuration or the exception that ended it. */
+    public static void fetchFromUrl(final Uri discoveryUri, final RetrieveConfigurationCallback callback,
+            final ConnectionBuilder connectionBuilder) {
+        Preconditions.checkNotNull(discoveryUri, "discoveryUri cannot be null");
+        Preconditions.checkNotNull(callback, "callback cannot be null");
+        Preconditions.checkNotNull(connectionBuilder, "connectionBuilder must not be null");
+        Http.runInBackground("configuration fetch", () -> {
+            AuthorizationServiceConfiguration config = null;
+            AuthorizationException ex = null;
+            try {
+                HttpURLConnection conn = connectionBuilder.openConnection(discoveryUri);
+                conn.setRequestMethod("GET");
+                conn.setDoInput(true);
+                config = new AuthorizationServiceConfiguration(
+                        new AuthorizationServiceDiscovery(Http.readJson(conn)));
+            } catch (IOException e) {
+                ex = AuthorizationException.fromTemplate(AuthorizationException.GeneralErrors.NETWORK_ERROR, e);
+            } catch (JSONException e) {
+                ex = AuthorizationException.fromTemplate(
+                        AuthorizationException.GeneralErrors.JSON_DESERIALIZATION_ERROR, e);
+            } catch (AuthorizationServiceDiscovery.MissingArgumentException e) {
+                ex = AuthorizationException.fromTemplate(
+                        AuthorizationException.GeneralErrors.INVALID_DISCOVERY_DOCUMENT, e);
+            }
+            callback.onFetchConfigurationCompleted(config, ex);
+        });
     }
 
     /** Hears the end of a configuration fetch: the configuration, or the exception that ended it. */
