@@ -5,7 +5,8 @@
 // the token exchange request that follows; browsers installed on the stand-in device, listed and
 // selected by a whitelist, a blacklist and a version range; then, against the OAuth server
 // stand-in: its configuration fetched, a client registered, a code from its /authorize exchanged
-// for tokens with each client authentication, and the tokens refreshed.
+// for tokens with each client authentication, and the tokens refreshed; and the authorization
+// flow through the stand-in device's browser, once to tokens and once for an unknown client.
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
@@ -101,6 +102,26 @@ static class Program {
 			var refreshed = await service.PerformTokenRequestAsync (
 				new TokenRequest.Builder (issuerConfig, id).SetRefreshToken (tokens.RefreshToken).Build (), authentication);
 			Console.WriteLine ("refreshed:             access " + refreshed.AccessToken);
+		}
+
+		foreach (var clientId in new [] { "example-public", "unknown-client" }) {
+			var flowRequest = new AuthorizationRequest.Builder (issuerConfig, clientId, ResponseTypeValues.Code, redirect)
+				.SetScope ("openid").SetState (Guid.NewGuid ().ToString ("N"))
+				.SetCodeVerifier (CodeVerifierUtil.GenerateRandomCodeVerifier ()).Build ();
+			var completed = Android.App.PendingIntent.GetActivity (context, 0, new Android.Content.Intent ("com.example.app.AUTHORIZED"), Android.App.PendingIntentFlags.UpdateCurrent);
+			var canceled = Android.App.PendingIntent.GetActivity (context, 1, new Android.Content.Intent ("com.example.app.CANCELED"), Android.App.PendingIntentFlags.UpdateCurrent);
+			service.PerformAuthorizationRequest (flowRequest, completed, canceled, service.CreateCustomTabsIntentBuilder ().Build ());
+			var delivered = StandIn.Device.TakeDeliveredIntent (TimeSpan.FromSeconds (20));
+			var flowError = AuthorizationException.FromIntent (delivered);
+			if (flowError != null) {
+				Console.WriteLine ("flow (" + clientId + "):  " + delivered.Action + " with " + flowError);
+				continue;
+			}
+			var flowResponse = AuthorizationResponse.FromIntent (delivered);
+			Console.WriteLine ("flow (" + clientId + "):  " + delivered.Action + ", code " + flowResponse.AuthorizationCode
+				+ ", state matches: " + (flowResponse.State == flowRequest.State));
+			var flowTokens = await service.PerformTokenRequestAsync (flowResponse.CreateTokenExchangeRequest ());
+			Console.WriteLine ("flow tokens:           access " + flowTokens.AccessToken + ", refresh " + flowTokens.RefreshToken);
 		}
 		service.Dispose ();
 	}

@@ -41,6 +41,14 @@ namespace Android.Support.CustomTabs {
 			protected override Type ThresholdType {
 				get { return typeof (Builder); }
 			}
+
+			static IntPtr id_build;
+			public CustomTabsIntent Build ()
+			{
+				if (id_build == IntPtr.Zero)
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Landroid/support/customtabs/CustomTabsIntent;");
+				return global::Java.Lang.Object.GetObject<CustomTabsIntent> (JNIEnv.CallObjectMethod (Handle, id_build), JniHandleOwnership.TransferLocalRef);
+			}
 		}
 	}
 }

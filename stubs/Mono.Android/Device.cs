@@ -1,6 +1,7 @@
 // Stand-ins for the Android host's package manager types and for the device itself (no Android
 // device here): thin wrappers of the Java stand-ins under stubs/java/android/content/pm and of
-// standin.Device, whose installed browsers a caller, the example or a test sets.
+// standin.Device, whose installed browsers a caller, the example or a test sets, and which hands
+// the app the intents that were sent to it.
 using System;
 using Android.Runtime;
 
@@ -160,6 +161,16 @@ namespace StandIn {
 			if (id_uninstallAllBrowsers == IntPtr.Zero)
 				id_uninstallAllBrowsers = JNIEnv.GetStaticMethodID (class_ref, "uninstallAllBrowsers", "()V");
 			JNIEnv.CallStaticVoidMethod (class_ref, id_uninstallAllBrowsers);
+		}
+
+		static IntPtr id_takeDeliveredIntent;
+		/// <summary>An intent that was sent to the app (e.g. by its PendingIntent), waiting up to the timeout; null if none came.</summary>
+		public static global::Android.Content.Intent TakeDeliveredIntent (TimeSpan timeout)
+		{
+			if (id_takeDeliveredIntent == IntPtr.Zero)
+				id_takeDeliveredIntent = JNIEnv.GetStaticMethodID (class_ref, "takeDeliveredIntent", "(J)Landroid/content/Intent;");
+			return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (
+				JNIEnv.CallStaticObjectMethod (class_ref, id_takeDeliveredIntent, new JValue ((long) timeout.TotalMilliseconds)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>The app's context on the device.</summary>

@@ -87,6 +87,27 @@ namespace Android.Content {
 		protected override Type ThresholdType {
 			get { return typeof (Intent); }
 		}
+
+		static IntPtr id_ctor_String, id_getAction;
+		public Intent (string action) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (id_ctor_String == IntPtr.Zero)
+				id_ctor_String = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
+			IntPtr native_action = JNIEnv.NewString (action);
+			try {
+				SetHandle (JNIEnv.NewObject (class_ref, id_ctor_String, new JValue (native_action)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_action);
+			}
+		}
+
+		public string Action {
+			get {
+				if (id_getAction == IntPtr.Zero)
+					id_getAction = JNIEnv.GetMethodID (class_ref, "getAction", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getAction), JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }
 
@@ -140,6 +161,21 @@ namespace Android.App {
 		protected override Type ThresholdType {
 			get { return typeof (PendingIntent); }
 		}
+
+		static IntPtr id_getActivity;
+		/// <summary>A PendingIntent that, when sent, starts the intent (on the stand-in device: hands it to the app).</summary>
+		public static PendingIntent GetActivity (global::Android.Content.Context context, int requestCode, global::Android.Content.Intent intent, PendingIntentFlags flags)
+		{
+			if (id_getActivity == IntPtr.Zero)
+				id_getActivity = JNIEnv.GetStaticMethodID (class_ref, "getActivity", "(Landroid/content/Context;ILandroid/content/Intent;I)Landroid/app/PendingIntent;");
+			return global::Java.Lang.Object.GetObject<PendingIntent> (JNIEnv.CallStaticObjectMethod (class_ref, id_getActivity,
+					new JValue (context), new JValue (requestCode), new JValue (intent), new JValue ((int) flags)), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	[Flags]
+	public enum PendingIntentFlags {
+		UpdateCurrent = 0x08000000,
 	}
 }
 

@@ -4,6 +4,8 @@ package android.content;
 
 import android.content.pm.PackageManager;
 
+import standin.Device;
+
 public class Context {
 
     public Context() {
@@ -11,5 +13,9 @@ public class Context {
 
     public PackageManager getPackageManager() {
         return new PackageManager();
+    }
+
+    public void startActivity(Intent intent) {
+        Device.startActivity(intent);
     }
 }

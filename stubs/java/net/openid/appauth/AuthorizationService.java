@@ -1,9 +1,18 @@
 // Replacement of the bound library's AuthorizationService (written from the binding's calls): sends
 // token requests (form-encoded, with the client authentication's headers and parameters) and
-// registration requests (JSON) off the calling thread, and reports each answer to its callback.
+// registration requests (JSON) off the calling thread, and reports each answer to its callback;
+// opens an authorization request in the browser that the configuration's matcher selects, through
+// AuthorizationManagementActivity.
 package net.openid.appauth;
 
+import android.app.PendingIntent;
+import android.content.ActivityNotFoundException;
 import android.content.Context;
+import android.content.Intent;
+import android.support.customtabs.CustomTabsIntent;
+
+import net.openid.appauth.browser.BrowserDescriptor;
+import net.openid.appauth.browser.BrowserSelector;
 
 import java.io.IOException;
 import java.net.HttpURLConnection;
@@ -44,6 +53,45 @@ public class AuthorizationService {
 
     public void dispose() {
         disposed = true;
+    }
+
+    public CustomTabsIntent.Builder createCustomTabsIntentBuilder() {
+        checkNotDisposed();
+        return new CustomTabsIntent.Builder();
+    }
+
+    public void performAuthorizationRequest(AuthorizationRequest request, PendingIntent completedIntent) {
+        performAuthorizationRequest(request, completedIntent, null, createCustomTabsIntentBuilder().build());
+    }
+
+    public void performAuthorizationRequest(AuthorizationRequest request, PendingIntent completedIntent,
+            PendingIntent canceledIntent) {
+        performAuthorizationRequest(request, completedIntent, canceledIntent,
+                createCustomTabsIntentBuilder().build());
+    }
+
+    public void performAuthorizationRequest(AuthorizationRequest request, PendingIntent completedIntent,
+            CustomTabsIntent customTabsIntent) {
+        performAuthorizationRequest(request, completedIntent, null, customTabsIntent);
+    }
+
+    /** No browser that the configuration's matcher accepts throws ActivityNotFoundException. */
+    public void performAuthorizationRequest(AuthorizationRequest request, PendingIntent completedIntent,
+            PendingIntent canceledIntent, CustomTabsIntent customTabsIntent) {
+        checkNotDisposed();
+        Preconditions.checkNotNull(request);
+        Preconditions.checkNotNull(completedIntent);
+        Preconditions.checkNotNull(customTabsIntent);
+        BrowserDescriptor browser = BrowserSelector.select(context, clientConfiguration.getBrowserMatcher());
+        if (browser == null) {
+            throw new ActivityNotFoundException("No suitable browser found");
+        }
+        Intent browserIntent = browser.useCustomTab
+                ? new Intent(customTabsIntent.intent) : new Intent(Intent.ACTION_VIEW);
+        browserIntent.setPackage(browser.packageName);
+        browserIntent.setData(request.toUri());
+        context.startActivity(AuthorizationManagementActivity.createStartIntent(
+                context, request, browserIntent, completedIntent, canceledIntent));
     }
 
     public void performTokenRequest(TokenRequest request, TokenResponseCallback callback) {
