@@ -102,6 +102,11 @@ final class JsonUtil {
         return values == null ? null : join(Arrays.asList(values));
     }
 
+    /** A space-delimited scope string with single spaces; null or blank gives null. */
+    static String scope(String scope) {
+        return scope == null || scope.trim().isEmpty() ? null : join(split(scope.trim()));
+    }
+
     /** The set of the space-delimited values of a string, or null for a null string. */
     static Set<String> split(String values) {
         if (values == null) {

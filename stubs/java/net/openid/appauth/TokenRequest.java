@@ -152,7 +152,7 @@ public class TokenRequest {
 
         /** A space-delimited scope string; null or empty clears the scope. */
         public Builder setScope(String scope) {
-            this.scope = scope == null || scope.trim().isEmpty() ? null : JsonUtil.join(JsonUtil.split(scope.trim()));
+            this.scope = JsonUtil.scope(scope);
             return this;
         }
 

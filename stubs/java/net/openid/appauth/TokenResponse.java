@@ -158,7 +158,7 @@ public class TokenResponse {
 
         /** A space-delimited scope string; null or empty clears the scope. */
         public Builder setScope(String scope) {
-            this.scope = scope == null || scope.trim().isEmpty() ? null : JsonUtil.join(JsonUtil.split(scope.trim()));
+            this.scope = JsonUtil.scope(scope);
             return this;
         }
 
