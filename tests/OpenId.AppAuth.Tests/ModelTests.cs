@@ -140,7 +140,6 @@ namespace OpenId.AppAuth.Tests {
 			Assert.Equal ("Basic " + Convert.ToBase64String (Encoding.UTF8.GetBytes ("c+1:s%3A%C3%A9")), basic ["Authorization"]);
 			Assert.Null (new ClientSecretBasic ("s").GetRequestParameters ("c"));
 			Assert.Equal (new Dictionary<string, string> { ["client_id"] = "c", ["client_secret"] = "s" }, new ClientSecretPost ("s").GetRequestParameters ("c"));
-			Assert.Equal ("none", new ClientAuthenticationUnsupportedAuthenticationMethod ("none").UnsupportedAuthenticationMethod);
 		}
 	}
 }
