@@ -211,17 +211,26 @@ namespace OpenId.AppAuth {
 			__args [0] = new JValue (native_authorizationEndpoint);
 			__args [1] = new JValue (native_tokenEndpoint);
 			__args [2] = new JValue (native_registrationEndpoint);
-			// The new Java object is bound to this managed object with SetHandle between
-			// StartCreateInstance and FinishCreateInstance, so the pairing exists before
-			// construction is completed.
-			SetHandle (JNIEnv.StartCreateInstance (class_ref, "(Landroid/net/Uri;Landroid/net/Uri;Landroid/net/Uri;)V", __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, class_ref, "(Landroid/net/Uri;Landroid/net/Uri;Landroid/net/Uri;)V", __args);
-			// The argument references are released once the constructor has returned; they were
-			// only needed for the call, and leaving them would fill the local reference table in
-			// long-running native frames.
-			JNIEnv.DeleteLocalRef (native_authorizationEndpoint);
-			JNIEnv.DeleteLocalRef (native_tokenEndpoint);
-			JNIEnv.DeleteLocalRef (native_registrationEndpoint);
+			try {
+				// The new Java object is bound to this managed object with SetHandle between
+				// StartCreateInstance and FinishCreateInstance, so the pairing exists before
+				// construction is completed. A managed subclass gets a Java object of its own
+				// class, so that Java calls reach its overrides.
+				if (GetType () != typeof (AuthorizationServiceConfiguration)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), __id, __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, __id, __args);
+					return;
+				}
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, "(Landroid/net/Uri;Landroid/net/Uri;Landroid/net/Uri;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, "(Landroid/net/Uri;Landroid/net/Uri;Landroid/net/Uri;)V", __args);
+			} finally {
+				// The argument references are released once the constructor has returned or
+				// thrown; they were only needed for the call, and leaving them would fill the
+				// local reference table in long-running native frames.
+				JNIEnv.DeleteLocalRef (native_authorizationEndpoint);
+				JNIEnv.DeleteLocalRef (native_tokenEndpoint);
+				JNIEnv.DeleteLocalRef (native_registrationEndpoint);
+			}
 		}
 
 		static IntPtr id_ctor_Lnet_openid_appauth_AuthorizationServiceDiscovery_;
@@ -239,9 +248,17 @@ namespace OpenId.AppAuth {
 			IntPtr native_docJson = JNIEnv.ToLocalJniHandle (docJson);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_docJson);
-			SetHandle (JNIEnv.StartCreateInstance (class_ref, "(Lnet/openid/appauth/AuthorizationServiceDiscovery;)V", __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, class_ref, "(Lnet/openid/appauth/AuthorizationServiceDiscovery;)V", __args);
-			JNIEnv.DeleteLocalRef (native_docJson);
+			try {
+				if (GetType () != typeof (AuthorizationServiceConfiguration)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), __id, __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, __id, __args);
+					return;
+				}
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, "(Lnet/openid/appauth/AuthorizationServiceDiscovery;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, "(Lnet/openid/appauth/AuthorizationServiceDiscovery;)V", __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_docJson);
+			}
 		}
 
 		static IntPtr id_fetchFromIssuer_Landroid_net_Uri_Lnet_openid_appauth_AuthorizationServiceConfiguration_RetrieveConfigurationCallback_;

@@ -516,7 +516,7 @@ namespace Android.Runtime {
 			return NewObject (jclass, constructorId, constructorParameters);
 		}
 
-		/// <summary>A managed subclass of a bound class: the Java object is one of the nearest bound class.</summary>
+		/// <summary>A managed subclass of a bound class: the Java object is one of the class that TypeManager.GetJavaClass gives.</summary>
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters)
 		{
 			var cls = Java.Interop.TypeManager.GetJavaClass (type);
@@ -541,6 +541,20 @@ namespace Android.Runtime {
 		}
 
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, string jniCtorSignature, JValue* constructorParameters)
+		{
+		}
+
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters)
+		{
+			var cls = Java.Interop.TypeManager.GetJavaClass (type);
+			try {
+				return NewObject (cls, GetMethodID (cls, "<init>", jniCtorSignature), constructorParameters);
+			} finally {
+				DeleteGlobalRef (cls);
+			}
+		}
+
+		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
 		{
 		}
 

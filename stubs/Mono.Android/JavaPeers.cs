@@ -1,8 +1,9 @@
 // Stand-in for the Xamarin.Android runtime's Java peers of C# objects (no Xamarin here): a C#
 // object that implements bound interfaces gets a java.lang.reflect.Proxy of them (standin.Peer);
 // the proxy's calls arrive in Dispatch, which runs the interface method's [Register] connector,
-// so the binding's generated n_ methods and invokers do the marshalling. Calls may come from
-// any JVM thread.
+// so the binding's generated n_ methods and invokers do the marshalling. A C# subclass of a bound
+// class that overrides its Java methods gets a Java subclass (standin.Subclass) that calls C# the
+// same way. Calls may come from any JVM thread.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,6 +16,7 @@ namespace Java.Interop {
 	static unsafe class JavaPeers {
 		static readonly object registration_lock = new object ();
 		static IntPtr peer_class, id_create;
+		static readonly Dictionary<Type, IntPtr> subclasses = new Dictionary<Type, IntPtr> ();
 		/// <summary>Java holds the proxies, so their C# objects are kept until they are disposed.</summary>
 		static readonly HashSet<object> alive = new HashSet<object> ();
 
@@ -26,17 +28,22 @@ namespace Java.Interop {
 				.Select (r => r.Name).Distinct ().ToArray ();
 		}
 
+		static void RegisterDispatch ()
+		{
+			if (peer_class != IntPtr.Zero)
+				return;
+			peer_class = JNIEnv.FindClass ("standin/Peer");
+			JNIEnv.RegisterNative (peer_class, "dispatch",
+				"(Ljava/lang/Object;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/Object;)Ljava/lang/Object;",
+				(IntPtr) (delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) &Dispatch);
+			id_create = JNIEnv.GetStaticMethodID (peer_class, "create", "([Ljava/lang/String;)Ljava/lang/Object;");
+		}
+
 		/// <summary>A new proxy of the interfaces, as a local reference.</summary>
 		internal static IntPtr CreateProxy (Java.Lang.Object obj, string[] interfaces)
 		{
 			lock (registration_lock) {
-				if (peer_class == IntPtr.Zero) {
-					peer_class = JNIEnv.FindClass ("standin/Peer");
-					JNIEnv.RegisterNative (peer_class, "dispatch",
-						"(Ljava/lang/Object;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/Object;)Ljava/lang/Object;",
-						(IntPtr) (delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) &Dispatch);
-					id_create = JNIEnv.GetStaticMethodID (peer_class, "create", "([Ljava/lang/String;)Ljava/lang/Object;");
-				}
+				RegisterDispatch ();
 				alive.Add (obj);
 			}
 			IntPtr names = JNIEnv.NewArray (interfaces);
@@ -44,6 +51,46 @@ namespace Java.Interop {
 				return JNIEnv.CallStaticObjectMethod (peer_class, id_create, new JValue (names));
 			} finally {
 				JNIEnv.DeleteLocalRef (names);
+			}
+		}
+
+		/// <summary>
+		/// A global reference to the Java class of <paramref name="type"/>, a C# subclass of the
+		/// bound class <paramref name="bound"/>: a generated subclass when it overrides methods that
+		/// carry a connector, else the bound class itself.
+		/// </summary>
+		internal static IntPtr Subclass (Type type, Type bound, string boundName)
+		{
+			lock (registration_lock) {
+				if (!subclasses.TryGetValue (type, out var cls)) {
+					var methods = new List<string> ();
+					for (var t = type; t != bound; t = t.BaseType)
+						foreach (var m in t.GetMethods (BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)) {
+							var r = m.GetBaseDefinition ().GetCustomAttribute<RegisterAttribute> (false);
+							if (m.GetBaseDefinition () != m && r != null && !string.IsNullOrEmpty (r.Connector) && !methods.Contains (r.Name + r.Signature))
+								methods.Add (r.Name + r.Signature);
+						}
+					if (methods.Count == 0) {
+						cls = IntPtr.Zero;
+					} else {
+						RegisterDispatch ();
+						var define_class = JNIEnv.FindClass ("standin/Subclass");
+						var names = JNIEnv.NewArray (methods.ToArray ());
+						var name = JNIEnv.NewString (boundName);
+						try {
+							var local = JNIEnv.CallStaticObjectMethod (define_class, JNIEnv.GetStaticMethodID (define_class, "define",
+								"(Ljava/lang/String;[Ljava/lang/String;)Ljava/lang/Class;"), new JValue (name), new JValue (names));
+							cls = JNIEnv.NewGlobalRef (local);
+							JNIEnv.DeleteLocalRef (local);
+						} finally {
+							JNIEnv.DeleteLocalRef (name);
+							JNIEnv.DeleteLocalRef (names);
+							JNIEnv.DeleteGlobalRef (define_class);
+						}
+					}
+					subclasses [type] = cls;
+				}
+				return cls == IntPtr.Zero ? JNIEnv.FindClass (boundName) : JNIEnv.NewGlobalRef (cls);
 			}
 		}
 
@@ -55,16 +102,20 @@ namespace Java.Interop {
 
 		static Delegate FindHandler (object peer, string name, string signature)
 		{
-			foreach (var iface in peer.GetType ().GetInterfaces ())
-				foreach (var method in iface.GetMethods ()) {
-					var r = method.GetCustomAttribute<RegisterAttribute> (false);
-					if (r == null || r.Name != name || r.Signature != signature || string.IsNullOrEmpty (r.Connector))
-						continue;
-					var parts = r.Connector.Split (new [] { ':' }, 2);
-					var type = parts.Length == 2 ? Type.GetType (parts [1].Replace ('/', '+'), true) : iface;
-					var handler = type.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
-					return (Delegate) handler.Invoke (null, null);
-				}
+			var classes = new List<Type> ();
+			for (var t = peer.GetType (); t != null; t = t.BaseType)
+				classes.Add (t);
+			var candidates = classes.SelectMany (t => t.GetMethods (BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+				.Concat (peer.GetType ().GetInterfaces ().SelectMany (i => i.GetMethods ()));
+			foreach (var method in candidates) {
+				var r = method.GetCustomAttribute<RegisterAttribute> (false);
+				if (r == null || r.Name != name || r.Signature != signature || string.IsNullOrEmpty (r.Connector))
+					continue;
+				var parts = r.Connector.Split (new [] { ':' }, 2);
+				var type = parts.Length == 2 ? Type.GetType (parts [1].Replace ('/', '+'), true) : method.DeclaringType;
+				var handler = type.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+				return (Delegate) handler.Invoke (null, null);
+			}
 			throw new MissingMethodException (peer.GetType () + " has no connector for " + name + signature);
 		}
 

@@ -98,12 +98,15 @@ namespace Java.Interop {
 			return wanted;
 		}
 
-		/// <summary>A global reference to the Java class that the nearest bound base of <paramref name="type"/> names.</summary>
+		/// <summary>
+		/// A global reference to the Java class of <paramref name="type"/>: the class that it binds,
+		/// or for a C# subclass, the Java subclass of the nearest bound base that JavaPeers makes.
+		/// </summary>
 		internal static IntPtr GetJavaClass (Type type)
 		{
 			for (var t = type; t != null; t = t.BaseType)
 				if (t.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r)
-					return JNIEnv.FindClass (r.Name);
+					return t == type ? JNIEnv.FindClass (r.Name) : JavaPeers.Subclass (type, t, r.Name);
 			return JNIEnv.FindClass ("java/lang/Object");
 		}
 

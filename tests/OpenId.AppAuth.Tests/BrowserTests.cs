@@ -20,6 +20,19 @@ namespace OpenId.AppAuth.Tests {
 			return Convert.ToBase64String (SHA512.HashData (signature)).Replace ('+', '-').Replace ('/', '_');
 		}
 
+		/// <summary>An app's own matcher that defers to the base class.</summary>
+		sealed class RecordingMatcher : VersionedBrowserMatcher {
+			public readonly List<string> Asked = new List<string> ();
+
+			public RecordingMatcher (string packageName, string signatureHash) : base (packageName, signatureHash, false, VersionRange.AnyVersion) {}
+
+			public override bool Matches (BrowserDescriptor descriptor)
+			{
+				Asked.Add (descriptor.PackageName);
+				return base.Matches (descriptor);
+			}
+		}
+
 		[Fact]
 		public void VersionsCompareByTheirParts ()
 		{
@@ -91,6 +104,9 @@ namespace OpenId.AppAuth.Tests {
 			Assert.Equal (all [2], BrowserSelector.Select (context, new BrowserBlacklist (new VersionedBrowserMatcher ("org.example.owl", Hash (OwlSignature), true, VersionRange.AnyVersion),
 				new VersionedBrowserMatcher ("org.example.owl", Hash (OwlSignature), false, VersionRange.AnyVersion))));
 			Assert.Null (BrowserSelector.Select (context, VersionedBrowserMatcher.ChromeCustomTab));
+			var recording = new RecordingMatcher ("org.example.fox", Hash (FoxSignature));
+			Assert.Equal (all [2], BrowserSelector.Select (context, recording));
+			Assert.Equal (new [] { "org.example.owl", "org.example.owl", "org.example.fox" }, recording.Asked);
 			Device.UninstallAllBrowsers ();
 			Assert.Empty (BrowserSelector.GetAllBrowsers (context));
 		}

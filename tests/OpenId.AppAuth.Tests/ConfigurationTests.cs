@@ -18,6 +18,16 @@ namespace OpenId.AppAuth.Tests {
 			""request_uri_parameter_supported"": false
 		}";
 
+		/// <summary>An app's own configuration whose JSON names another authorization endpoint.</summary>
+		sealed class MovedConfiguration : AuthorizationServiceConfiguration {
+			public MovedConfiguration (Uri authorizationEndpoint, Uri tokenEndpoint) : base (authorizationEndpoint, tokenEndpoint, null) {}
+
+			public override JSONObject ToJson ()
+			{
+				return new AuthorizationServiceConfiguration (Uri.Parse ("https://moved.test/authorize"), TokenEndpoint, null).ToJson ();
+			}
+		}
+
 		[Fact]
 		public void ConfigurationGoesToJsonAndBack ()
 		{
@@ -32,6 +42,9 @@ namespace OpenId.AppAuth.Tests {
 			back = AuthorizationServiceConfiguration.FromJson (discovered.ToJson ());
 			Assert.Equal (discovered.RegistrationEndpoint, back.RegistrationEndpoint);
 			Assert.Equal ("https://idp.test", back.DiscoveryDoc.Issuer);
+
+			var moved = new MovedConfiguration (Uri.Parse ("https://idp.test/authorize"), Uri.Parse ("https://idp.test/token"));
+			Assert.Equal ("https://moved.test/authorize", AuthorizationServiceConfiguration.FromJson (moved.ToJsonString ()).AuthorizationEndpoint.ToString ());
 		}
 
 		[Fact]

@@ -1,6 +1,7 @@
 // Part of the stand-in for the Xamarin.Android runtime (no Xamarin here): the Java peer of a C#
 // object that implements bound interfaces, a java.lang.reflect.Proxy whose calls go to C# through
 // one native method, registered from C#, that runs the interface method's generated connector.
+// The subclasses that Subclass writes for C# subclasses of bound classes call C# the same way.
 package standin;
 
 import java.lang.reflect.InvocationHandler;
@@ -23,6 +24,11 @@ public final class Peer implements InvocationHandler {
 
     private static native Object dispatch(Object proxy, String name, String signature, Object[] args);
 
+    /** A call from a generated subclass (see Subclass) to the C# method that overrides it. */
+    public static Object call(Object self, String name, String signature, Object[] args) {
+        return dispatch(self, name, signature, args);
+    }
+
     @Override
     public Object invoke(Object proxy, Method method, Object[] args) {
         if (method.getDeclaringClass() == Object.class) {
@@ -35,12 +41,16 @@ public final class Peer implements InvocationHandler {
                     return "peer@" + Integer.toHexString(System.identityHashCode(proxy));
             }
         }
+        return dispatch(proxy, method.getName(), signature(method), args == null ? new Object[0] : args);
+    }
+
+    /** The JNI signature of a method. */
+    static String signature(Method method) {
         StringBuilder signature = new StringBuilder("(");
         for (Class<?> type : method.getParameterTypes()) {
             signature.append(descriptor(type));
         }
-        signature.append(')').append(descriptor(method.getReturnType()));
-        return dispatch(proxy, method.getName(), signature.toString(), args == null ? new Object[0] : args);
+        return signature.append(')').append(descriptor(method.getReturnType())).toString();
     }
 
     /** The JNI type descriptor of a class, as in a method signature. */
