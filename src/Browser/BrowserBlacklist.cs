@@ -31,6 +31,11 @@ namespace OpenId.AppAuth.Browser {
 			IntPtr native_matchers = JNIEnv.NewArray (matchers);
 			try {
 				JValue[] __args = new JValue[] { new JValue (native_matchers) };
+				if (GetType () != typeof (BrowserBlacklist)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "([Lnet/openid/appauth/browser/BrowserMatcher;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "([Lnet/openid/appauth/browser/BrowserMatcher;)V", __args);
+					return;
+				}
 				if (id_ctor_arrayLnet_openid_appauth_browser_BrowserMatcher_ == IntPtr.Zero)
 					id_ctor_arrayLnet_openid_appauth_browser_BrowserMatcher_ = JNIEnv.GetMethodID (class_ref, "<init>", "([Lnet/openid/appauth/browser/BrowserMatcher;)V");
 				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_arrayLnet_openid_appauth_browser_BrowserMatcher_, __args), JniHandleOwnership.TransferLocalRef);
@@ -71,7 +76,10 @@ namespace OpenId.AppAuth.Browser {
 		{
 			if (id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_ == IntPtr.Zero)
 				id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_ = JNIEnv.GetMethodID (class_ref, "matches", "(Lnet/openid/appauth/browser/BrowserDescriptor;)Z");
-			return JNIEnv.CallBooleanMethod (Handle, id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_, new JValue (descriptor));
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (Handle, id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_, new JValue (descriptor));
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "matches", "(Lnet/openid/appauth/browser/BrowserDescriptor;)Z"), new JValue (descriptor));
 		}
 
 		internal static IntPtr class_ref {

@@ -45,6 +45,11 @@ namespace OpenId.AppAuth.Browser {
 			IntPtr native_packageInfo = JNIEnv.ToLocalJniHandle (packageInfo);
 			try {
 				JValue[] __args = new JValue[] { new JValue (native_packageInfo), new JValue (useCustomTab) };
+				if (GetType () != typeof (BrowserDescriptor)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/pm/PackageInfo;Z)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/pm/PackageInfo;Z)V", __args);
+					return;
+				}
 				if (id_ctor_Landroid_content_pm_PackageInfo_Z == IntPtr.Zero)
 					id_ctor_Landroid_content_pm_PackageInfo_Z = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/pm/PackageInfo;Z)V");
 				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_pm_PackageInfo_Z, __args), JniHandleOwnership.TransferLocalRef);
@@ -66,6 +71,11 @@ namespace OpenId.AppAuth.Browser {
 			IntPtr native_version = JNIEnv.NewString (version);
 			try {
 				JValue[] __args = new JValue[] { new JValue (native_packageName), new JValue (native_signatureHashes), new JValue (native_version), new JValue (useCustomTab) };
+				if (GetType () != typeof (BrowserDescriptor)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;Ljava/util/Set;Ljava/lang/String;Z)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;Ljava/util/Set;Ljava/lang/String;Z)V", __args);
+					return;
+				}
 				if (id_ctor_Ljava_lang_String_Ljava_util_Set_Ljava_lang_String_Z == IntPtr.Zero)
 					id_ctor_Ljava_lang_String_Ljava_util_Set_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;Ljava/util/Set;Ljava/lang/String;Z)V");
 				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_Ljava_util_Set_Ljava_lang_String_Z, __args), JniHandleOwnership.TransferLocalRef);

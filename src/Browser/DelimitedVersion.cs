@@ -30,6 +30,11 @@ namespace OpenId.AppAuth.Browser {
 			IntPtr native_numbers = JNIEnv.NewArray (numbers);
 			try {
 				JValue[] __args = new JValue[] { new JValue (native_numbers) };
+				if (GetType () != typeof (DelimitedVersion)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "([J)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "([J)V", __args);
+					return;
+				}
 				if (id_ctor_arrayJ == IntPtr.Zero)
 					id_ctor_arrayJ = JNIEnv.GetMethodID (class_ref, "<init>", "([J)V");
 				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_arrayJ, __args), JniHandleOwnership.TransferLocalRef);
@@ -70,7 +75,10 @@ namespace OpenId.AppAuth.Browser {
 		{
 			if (id_compareTo_Lnet_openid_appauth_browser_DelimitedVersion_ == IntPtr.Zero)
 				id_compareTo_Lnet_openid_appauth_browser_DelimitedVersion_ = JNIEnv.GetMethodID (class_ref, "compareTo", "(Lnet/openid/appauth/browser/DelimitedVersion;)I");
-			return JNIEnv.CallIntMethod (Handle, id_compareTo_Lnet_openid_appauth_browser_DelimitedVersion_, new JValue (other));
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod (Handle, id_compareTo_Lnet_openid_appauth_browser_DelimitedVersion_, new JValue (other));
+			else
+				return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "compareTo", "(Lnet/openid/appauth/browser/DelimitedVersion;)I"), new JValue (other));
 		}
 
 		int global::Java.Lang.IComparable.CompareTo (global::Java.Lang.Object other)

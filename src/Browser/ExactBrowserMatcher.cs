@@ -29,6 +29,11 @@ namespace OpenId.AppAuth.Browser {
 			IntPtr native_browser = JNIEnv.ToLocalJniHandle (browser);
 			try {
 				JValue[] __args = new JValue[] { new JValue (native_browser) };
+				if (GetType () != typeof (ExactBrowserMatcher)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Lnet/openid/appauth/browser/BrowserDescriptor;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Lnet/openid/appauth/browser/BrowserDescriptor;)V", __args);
+					return;
+				}
 				if (id_ctor_Lnet_openid_appauth_browser_BrowserDescriptor_ == IntPtr.Zero)
 					id_ctor_Lnet_openid_appauth_browser_BrowserDescriptor_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lnet/openid/appauth/browser/BrowserDescriptor;)V");
 				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Lnet_openid_appauth_browser_BrowserDescriptor_, __args), JniHandleOwnership.TransferLocalRef);
@@ -69,7 +74,10 @@ namespace OpenId.AppAuth.Browser {
 		{
 			if (id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_ == IntPtr.Zero)
 				id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_ = JNIEnv.GetMethodID (class_ref, "matches", "(Lnet/openid/appauth/browser/BrowserDescriptor;)Z");
-			return JNIEnv.CallBooleanMethod (Handle, id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_, new JValue (descriptor));
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (Handle, id_matches_Lnet_openid_appauth_browser_BrowserDescriptor_, new JValue (descriptor));
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "matches", "(Lnet/openid/appauth/browser/BrowserDescriptor;)Z"), new JValue (descriptor));
 		}
 
 		internal static IntPtr class_ref {

@@ -129,7 +129,7 @@ namespace Android.Runtime {
 			iNewGlobalRef = 21, iDeleteGlobalRef = 22, iDeleteLocalRef = 23, iIsSameObject = 24, iNewLocalRef = 25,
 			iNewObjectA = 30, iGetObjectClass = 31, iIsInstanceOf = 32, iGetMethodID = 33,
 			iCallObjectMethodA = 36, iCallBooleanMethodA = 39, iCallIntMethodA = 51, iCallLongMethodA = 54, iCallVoidMethodA = 63,
-			iCallNonvirtualObjectMethodA = 66, iCallNonvirtualBooleanMethodA = 69, iCallNonvirtualVoidMethodA = 93,
+			iCallNonvirtualObjectMethodA = 66, iCallNonvirtualBooleanMethodA = 69, iCallNonvirtualIntMethodA = 81, iCallNonvirtualVoidMethodA = 93,
 			iGetFieldID = 94, iGetObjectField = 95, iGetBooleanField = 96, iGetIntField = 100, iGetLongField = 101,
 			iSetObjectField = 104, iSetBooleanField = 105, iSetIntField = 109, iSetLongField = 110,
 			iGetStaticMethodID = 113, iCallStaticObjectMethodA = 116, iCallStaticBooleanMethodA = 119, iCallStaticIntMethodA = 131,
@@ -368,6 +368,19 @@ namespace Android.Runtime {
 			r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, byte>) Fn [iCallNonvirtualBooleanMethodA]) (Handle, jobject, jclass, jmethod, p);
 			Check ();
 			return r != 0;
+		}
+
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+		{
+			fixed (JValue* p = parms)
+				return CallNonvirtualIntMethod (jobject, jclass, jmethod, p);
+		}
+
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* p)
+		{
+			int r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, int>) Fn [iCallNonvirtualIntMethodA]) (Handle, jobject, jclass, jmethod, p);
+			Check ();
+			return r;
 		}
 
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
