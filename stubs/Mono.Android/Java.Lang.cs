@@ -131,6 +131,7 @@ namespace Java.Lang {
 				JNIEnv.DeleteGlobalRef (handle);
 			}
 			handle = Peers.Attach (this, value, transfer, out identity);
+			Java.Interop.JavaPeers.KeepIfSubclassed (this);
 		}
 
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
@@ -226,6 +227,7 @@ namespace Java.Lang {
 				JNIEnv.DeleteGlobalRef (handle);
 			}
 			handle = Peers.Attach (this, value, transfer, out identity);
+			Java.Interop.JavaPeers.KeepIfSubclassed (this);
 		}
 
 		static IntPtr id_getMessage;
@@ -256,6 +258,7 @@ namespace Java.Lang {
 		{
 			if (handle == IntPtr.Zero)
 				return;
+			Java.Interop.JavaPeers.Release (this);
 			Peers.Detach (this, identity);
 			JNIEnv.DeleteGlobalRef (handle);
 			handle = IntPtr.Zero;

@@ -17,7 +17,7 @@ namespace Java.Interop {
 		static readonly object registration_lock = new object ();
 		static IntPtr peer_class, id_create;
 		static readonly Dictionary<Type, IntPtr> subclasses = new Dictionary<Type, IntPtr> ();
-		/// <summary>Java holds the proxies, so their C# objects are kept until they are disposed.</summary>
+		/// <summary>Java holds the proxies and generated subclasses, so their C# objects are kept until they are disposed.</summary>
 		static readonly HashSet<object> alive = new HashSet<object> ();
 
 		internal static string[] JavaInterfaces (Type type)
@@ -94,7 +94,15 @@ namespace Java.Interop {
 			}
 		}
 
-		internal static void Release (Java.Lang.Object obj)
+		/// <summary>Java holds the objects of generated subclasses too, so they are kept the same way.</summary>
+		internal static void KeepIfSubclassed (IJavaObject obj)
+		{
+			lock (registration_lock)
+				if (subclasses.TryGetValue (obj.GetType (), out var cls) && cls != IntPtr.Zero)
+					alive.Add (obj);
+		}
+
+		internal static void Release (IJavaObject obj)
 		{
 			lock (registration_lock)
 				alive.Remove (obj);
