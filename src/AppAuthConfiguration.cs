@@ -61,10 +61,10 @@ namespace OpenId.AppAuth {
 					id_getBrowserMatcher = JNIEnv.GetMethodID (class_ref, "getBrowserMatcher", "()Lnet/openid/appauth/browser/BrowserMatcher;");
 				try {
 
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.IBrowserMatcher> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getBrowserMatcher), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.IBrowserMatcher> (JNIEnv.CallObjectMethod  (Handle, id_getBrowserMatcher), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.IBrowserMatcher> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBrowserMatcher", "()Lnet/openid/appauth/browser/BrowserMatcher;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.IBrowserMatcher> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBrowserMatcher", "()Lnet/openid/appauth/browser/BrowserMatcher;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -94,10 +94,10 @@ namespace OpenId.AppAuth {
 					id_getConnectionBuilder = JNIEnv.GetMethodID (class_ref, "getConnectionBuilder", "()Lnet/openid/appauth/connectivity/ConnectionBuilder;");
 				try {
 
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Connectivity.IConnectionBuilder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getConnectionBuilder), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Connectivity.IConnectionBuilder> (JNIEnv.CallObjectMethod  (Handle, id_getConnectionBuilder), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Connectivity.IConnectionBuilder> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getConnectionBuilder", "()Lnet/openid/appauth/connectivity/ConnectionBuilder;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Connectivity.IConnectionBuilder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getConnectionBuilder", "()Lnet/openid/appauth/connectivity/ConnectionBuilder;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -137,16 +137,16 @@ namespace OpenId.AppAuth {
 					return;
 
 				try {
-					if (((object) this).GetType () != typeof (Builder)) {
-						SetHandle (JNIEnv.StartCreateInstance (((object) this).GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+					if (GetType () != typeof (Builder)) {
+						SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "()V");
 						return;
 					}
 
 					if (id_ctor == IntPtr.Zero)
 						id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 					SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 				} finally {
 				}
 			}
@@ -177,10 +177,10 @@ namespace OpenId.AppAuth {
 					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lnet/openid/appauth/AppAuthConfiguration;");
 				try {
 
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AppAuthConfiguration> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_build), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AppAuthConfiguration> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AppAuthConfiguration> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lnet/openid/appauth/AppAuthConfiguration;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AppAuthConfiguration> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lnet/openid/appauth/AppAuthConfiguration;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -232,10 +232,10 @@ namespace OpenId.AppAuth {
 				try {
 					JValue[] __args = new JValue[] { new JValue (browserMatcher) };
 
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AppAuthConfiguration.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setBrowserMatcher_Lnet_openid_appauth_browser_BrowserMatcher_, __args), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AppAuthConfiguration.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setBrowserMatcher_Lnet_openid_appauth_browser_BrowserMatcher_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AppAuthConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBrowserMatcher", "(Lnet/openid/appauth/browser/BrowserMatcher;)Lnet/openid/appauth/AppAuthConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AppAuthConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBrowserMatcher", "(Lnet/openid/appauth/browser/BrowserMatcher;)Lnet/openid/appauth/AppAuthConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -248,10 +248,10 @@ namespace OpenId.AppAuth {
 				try {
 					JValue[] __args = new JValue[] { new JValue (connectionBuilder) };
 
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AppAuthConfiguration.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setConnectionBuilder_Lnet_openid_appauth_connectivity_ConnectionBuilder_, __args), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AppAuthConfiguration.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setConnectionBuilder_Lnet_openid_appauth_connectivity_ConnectionBuilder_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AppAuthConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConnectionBuilder", "(Lnet/openid/appauth/connectivity/ConnectionBuilder;)Lnet/openid/appauth/AppAuthConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.AppAuthConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConnectionBuilder", "(Lnet/openid/appauth/connectivity/ConnectionBuilder;)Lnet/openid/appauth/AppAuthConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

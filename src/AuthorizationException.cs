@@ -14,39 +14,39 @@ namespace OpenId.AppAuth
 
 
         [global::Android.Runtime.Register ("EXTRA_EXCEPTION")]
-        public const string ExtraException = (string) "net.openid.appauth.AuthorizationException";
+        public const string ExtraException = "net.openid.appauth.AuthorizationException";
         // Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/field[@name='EXTRA_EXCEPTION']"
 
         [global::Android.Runtime.Register ("PARAM_ERROR")]
-        public const string ParamError = (string) "error";
+        public const string ParamError = "error";
         // Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/field[@name='PARAM_ERROR']"
 
         [global::Android.Runtime.Register ("PARAM_ERROR_DESCRIPTION")]
-        public const string ParamErrorDescription = (string) "error_description";
+        public const string ParamErrorDescription = "error_description";
         // Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/field[@name='PARAM_ERROR_DESCRIPTION']"
 
         [global::Android.Runtime.Register ("PARAM_ERROR_URI")]
-        public const string ParamErrorUri = (string) "error_uri";
+        public const string ParamErrorUri = "error_uri";
         // Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/field[@name='PARAM_ERROR_URI']"
 
         [global::Android.Runtime.Register ("TYPE_GENERAL_ERROR")]
-        public const int TypeGeneralError = (int) 0;
+        public const int TypeGeneralError = 0;
         // Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/field[@name='TYPE_GENERAL_ERROR']"
 
         [global::Android.Runtime.Register ("TYPE_OAUTH_AUTHORIZATION_ERROR")]
-        public const int TypeOauthAuthorizationError = (int) 1;
+        public const int TypeOauthAuthorizationError = 1;
         // Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/field[@name='TYPE_OAUTH_AUTHORIZATION_ERROR']"
 
         [global::Android.Runtime.Register ("TYPE_OAUTH_REGISTRATION_ERROR")]
-        public const int TypeOauthRegistrationError = (int) 4;
+        public const int TypeOauthRegistrationError = 4;
         // Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/field[@name='TYPE_OAUTH_REGISTRATION_ERROR']"
 
         [global::Android.Runtime.Register ("TYPE_OAUTH_TOKEN_ERROR")]
-        public const int TypeOauthTokenError = (int) 2;
+        public const int TypeOauthTokenError = 2;
         // Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/field[@name='TYPE_OAUTH_TOKEN_ERROR']"
 
         [global::Android.Runtime.Register ("TYPE_RESOURCE_SERVER_AUTHORIZATION_ERROR")]
-        public const int TypeResourceServerAuthorizationError = (int) 3;
+        public const int TypeResourceServerAuthorizationError = 3;
         // Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/field[@name='TYPE_RESOURCE_SERVER_AUTHORIZATION_ERROR']"
 
         // Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationException']/field[@name='code']"

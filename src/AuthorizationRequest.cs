@@ -489,7 +489,7 @@ namespace OpenId.AppAuth {
 					// ThresholdClass so that the Java base method runs; a virtual call would go
 					// back through the subclass's override and, if that override calls base, end
 					// up here again.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Android.Runtime.JavaSet<string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getPromptValues), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Android.Runtime.JavaSet<string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPromptValues", "()Ljava/util/Set;")), JniHandleOwnership.TransferLocalRef);
@@ -525,7 +525,7 @@ namespace OpenId.AppAuth {
 					// JavaSet wraps the returned java.util.Set as an ICollection<string> and takes
 					// over its local reference. The dispatch choice follows the same rule as
 					// PromptValues.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Android.Runtime.JavaSet<string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getScopeSet), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Android.Runtime.JavaSet<string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScopeSet", "()Ljava/util/Set;")), JniHandleOwnership.TransferLocalRef);
@@ -559,7 +559,7 @@ namespace OpenId.AppAuth {
 			try {
 				// The returned org.json.JSONObject is wrapped by GetObject, which takes ownership
 				// of the local reference.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<Org.Json.JSONObject> (JNIEnv.CallObjectMethod (Handle, id_jsonSerialize), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<Org.Json.JSONObject> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "jsonSerialize", "()Lorg/json/JSONObject;")), JniHandleOwnership.TransferLocalRef);
@@ -592,7 +592,7 @@ namespace OpenId.AppAuth {
 				// GetString converts the Java result and releases its local reference. The same
 				// ThresholdType test decides between a normal call and a non-virtual call on
 				// ThresholdClass.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return global::Android.Runtime.JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_jsonSerializeString), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Android.Runtime.JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "jsonSerializeString", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
@@ -624,7 +624,7 @@ namespace OpenId.AppAuth {
 			try {
 				// The Java toUri result comes back as an android.net.Uri local reference, and
 				// GetObject wraps it in a managed Uri.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<Android.Net.Uri> (JNIEnv.CallObjectMethod (Handle, id_toUri), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<Android.Net.Uri> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toUri", "()Landroid/net/Uri;")), JniHandleOwnership.TransferLocalRef);
@@ -1044,11 +1044,11 @@ namespace OpenId.AppAuth {
 				try {
 					// For a managed subclass, the Java type to instantiate is found from the
 					// managed type itself rather than from class_ref.
-					if (((object) this).GetType () != typeof (AuthorizationRequest.Displays)) {
+					if (GetType () != typeof (AuthorizationRequest.Displays)) {
 						// StartCreateInstance only allocates the object. SetHandle binds it to
 						// this wrapper before FinishCreateInstance runs the Java constructor, so
 						// any callback during construction already finds the managed instance.
-						SetHandle (JNIEnv.StartCreateInstance (((object) this).GetType (), "()V", new JValue [0]), JniHandleOwnership.TransferLocalRef);
+						SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V", new JValue [0]), JniHandleOwnership.TransferLocalRef);
 						JNIEnv.FinishCreateInstance (Handle, "()V", new JValue [0]);
 						return;
 					}
@@ -1113,8 +1113,8 @@ namespace OpenId.AppAuth {
 				if (Handle != IntPtr.Zero)
 					return;
 				try {
-					if (((object) this).GetType () != typeof (AuthorizationRequest.Prompts)) {
-						SetHandle (JNIEnv.StartCreateInstance (((object) this).GetType (), "()V", new JValue [0]), JniHandleOwnership.TransferLocalRef);
+					if (GetType () != typeof (AuthorizationRequest.Prompts)) {
+						SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V", new JValue [0]), JniHandleOwnership.TransferLocalRef);
 						JNIEnv.FinishCreateInstance (Handle, "()V", new JValue [0]);
 						return;
 					}
@@ -1171,8 +1171,8 @@ namespace OpenId.AppAuth {
 				try {
 					// If the runtime type differs from ResponseModes, the Java object is created
 					// for the subclass's own registered Java type.
-					if (((object) this).GetType () != typeof (AuthorizationRequest.ResponseModes)) {
-						SetHandle (JNIEnv.StartCreateInstance (((object) this).GetType (), "()V", new JValue [0]), JniHandleOwnership.TransferLocalRef);
+					if (GetType () != typeof (AuthorizationRequest.ResponseModes)) {
+						SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V", new JValue [0]), JniHandleOwnership.TransferLocalRef);
 						JNIEnv.FinishCreateInstance (Handle, "()V", new JValue [0]);
 						return;
 					}
@@ -1242,8 +1242,8 @@ namespace OpenId.AppAuth {
 				if (Handle != IntPtr.Zero)
 					return;
 				try {
-					if (((object) this).GetType () != typeof (AuthorizationRequest.Scopes)) {
-						SetHandle (JNIEnv.StartCreateInstance (((object) this).GetType (), "()V", new JValue [0]), JniHandleOwnership.TransferLocalRef);
+					if (GetType () != typeof (AuthorizationRequest.Scopes)) {
+						SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V", new JValue [0]), JniHandleOwnership.TransferLocalRef);
 						JNIEnv.FinishCreateInstance (Handle, "()V", new JValue [0]);
 						return;
 					}

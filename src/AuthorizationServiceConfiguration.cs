@@ -21,10 +21,10 @@ namespace OpenId.AppAuth {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationServiceConfiguration']/field[@name='OPENID_CONFIGURATION_RESOURCE']"
 		[Register ("OPENID_CONFIGURATION_RESOURCE")]
-		public const string OpenidConfigurationResource = (string) "openid-configuration";
+		public const string OpenidConfigurationResource = "openid-configuration";
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='AuthorizationServiceConfiguration']/field[@name='WELL_KNOWN_PATH']"
 		[Register ("WELL_KNOWN_PATH")]
-		public const string WellKnownPath = (string) ".well-known";
+		public const string WellKnownPath = ".well-known";
 
 		/// <summary>
 		/// Cached JNI field ID for authorizationEndpoint; IntPtr.Zero means it has not been looked
@@ -266,7 +266,6 @@ namespace OpenId.AppAuth {
 		[Register ("fetchFromIssuer", "(Landroid/net/Uri;Lnet/openid/appauth/AuthorizationServiceConfiguration$RetrieveConfigurationCallback;)V", "")]
 		public unsafe static void FetchFromIssuer (global::Android.Net.Uri openIdConnectIssuerUri, global::OpenId.AppAuth.AuthorizationServiceConfiguration.IRetrieveConfigurationCallback callback)
 		{
-			const string __id = "fetchFromIssuer.(Landroid/net/Uri;Lnet/openid/appauth/AuthorizationServiceConfiguration$RetrieveConfigurationCallback;)V";
 			// The static method ID is resolved on the first call and reused afterward.
 			if (id_fetchFromIssuer_Landroid_net_Uri_Lnet_openid_appauth_AuthorizationServiceConfiguration_RetrieveConfigurationCallback_ == IntPtr.Zero)
 				id_fetchFromIssuer_Landroid_net_Uri_Lnet_openid_appauth_AuthorizationServiceConfiguration_RetrieveConfigurationCallback_ = JNIEnv.GetStaticMethodID (class_ref, "fetchFromIssuer", "(Landroid/net/Uri;Lnet/openid/appauth/AuthorizationServiceConfiguration$RetrieveConfigurationCallback;)V");
@@ -314,7 +313,6 @@ namespace OpenId.AppAuth {
 		{
 			// Same marshalling as FetchFromIssuer, but the Uri is passed to Java fetchFromUrl
 			// instead of fetchFromIssuer.
-			const string __id = "fetchFromUrl.(Landroid/net/Uri;Lnet/openid/appauth/AuthorizationServiceConfiguration$RetrieveConfigurationCallback;)V";
 			if (id_fetchFromUrl_Landroid_net_Uri_Lnet_openid_appauth_AuthorizationServiceConfiguration_RetrieveConfigurationCallback_ == IntPtr.Zero)
 				id_fetchFromUrl_Landroid_net_Uri_Lnet_openid_appauth_AuthorizationServiceConfiguration_RetrieveConfigurationCallback_ = JNIEnv.GetStaticMethodID (class_ref, "fetchFromUrl", "(Landroid/net/Uri;Lnet/openid/appauth/AuthorizationServiceConfiguration$RetrieveConfigurationCallback;)V");
 			IntPtr native_openIdConnectDiscoveryUri = JNIEnv.ToLocalJniHandle (openIdConnectDiscoveryUri);
@@ -351,7 +349,6 @@ namespace OpenId.AppAuth {
 		[Register ("fetchFromUrl", "(Landroid/net/Uri;Lnet/openid/appauth/AuthorizationServiceConfiguration$RetrieveConfigurationCallback;Lnet/openid/appauth/connectivity/ConnectionBuilder;)V", "")]
 		public unsafe static void FetchFromUrl (global::Android.Net.Uri openIdConnectDiscoveryUri, global::OpenId.AppAuth.AuthorizationServiceConfiguration.IRetrieveConfigurationCallback callback, global::OpenId.AppAuth.Connectivity.IConnectionBuilder builder)
 		{
-			const string __id = "fetchFromUrl.(Landroid/net/Uri;Lnet/openid/appauth/AuthorizationServiceConfiguration$RetrieveConfigurationCallback;Lnet/openid/appauth/connectivity/ConnectionBuilder;)V";
 			// This overload has its own cached method ID because its Java signature has a third
 			// parameter.
 			if (id_fetchFromUrl_Landroid_net_Uri_Lnet_openid_appauth_AuthorizationServiceConfiguration_RetrieveConfigurationCallback_Lnet_openid_appauth_connectivity_ConnectionBuilder_ == IntPtr.Zero)
@@ -376,7 +373,6 @@ namespace OpenId.AppAuth {
 		[Register ("fromJson", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationServiceConfiguration;", "")]
 		public unsafe static global::OpenId.AppAuth.AuthorizationServiceConfiguration FromJson (string jsonStr)
 		{
-			const string __id = "fromJson.(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationServiceConfiguration;";
 			if (id_fromJson_Ljava_lang_String_ == IntPtr.Zero)
 				id_fromJson_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "fromJson", "(Ljava/lang/String;)Lnet/openid/appauth/AuthorizationServiceConfiguration;");
 			// The .NET string is copied into a new Java string local reference, which is released
@@ -396,7 +392,6 @@ namespace OpenId.AppAuth {
 		[Register ("fromJson", "(Lorg/json/JSONObject;)Lnet/openid/appauth/AuthorizationServiceConfiguration;", "")]
 		public unsafe static global::OpenId.AppAuth.AuthorizationServiceConfiguration FromJson (global::Org.Json.JSONObject json)
 		{
-			const string __id = "fromJson.(Lorg/json/JSONObject;)Lnet/openid/appauth/AuthorizationServiceConfiguration;";
 			if (id_fromJson_Lorg_json_JSONObject_ == IntPtr.Zero)
 				id_fromJson_Lorg_json_JSONObject_ = JNIEnv.GetStaticMethodID (class_ref, "fromJson", "(Lorg/json/JSONObject;)Lnet/openid/appauth/AuthorizationServiceConfiguration;");
 			// Same as the string overload, except the argument is an existing JSONObject converted

@@ -113,8 +113,8 @@ namespace OpenId.AppAuth
 				// ThresholdClass, so an override that calls base reaches the Java method instead
 				// of looping back into itself. This branch looks the method ID up on every call,
 				// and TransferLocalRef lets GetString free the returned local reference.
-				if (((object) this).GetType() == ThresholdType)
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod ((Handle), id_getUnsupportedAuthenticationMethod), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getUnsupportedAuthenticationMethod), JniHandleOwnership.TransferLocalRef);
 				else
 					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUnsupportedAuthenticationMethod", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			}

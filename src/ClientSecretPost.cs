@@ -9,7 +9,7 @@ namespace OpenId.AppAuth {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='ClientSecretPost']/field[@name='NAME']"
 		[Register ("NAME")]
-		public const string Name = (string) "client_secret_post";
+		public const string Name = "client_secret_post";
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

@@ -8,23 +8,23 @@ namespace OpenId.AppAuth {
 	public partial class CodeVerifierUtil : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='CodeVerifierUtil']/field[@name='DEFAULT_CODE_VERIFIER_ENTROPY']"
 		[Register ("DEFAULT_CODE_VERIFIER_ENTROPY")]
-		public const int DefaultCodeVerifierEntropy = (int) 64;
+		public const int DefaultCodeVerifierEntropy = 64;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='CodeVerifierUtil']/field[@name='MAX_CODE_VERIFIER_ENTROPY']"
 		[Register ("MAX_CODE_VERIFIER_ENTROPY")]
-		public const int MaxCodeVerifierEntropy = (int) 96;
+		public const int MaxCodeVerifierEntropy = 96;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='CodeVerifierUtil']/field[@name='MAX_CODE_VERIFIER_LENGTH']"
 		[Register ("MAX_CODE_VERIFIER_LENGTH")]
-		public const int MaxCodeVerifierLength = (int) 128;
+		public const int MaxCodeVerifierLength = 128;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='CodeVerifierUtil']/field[@name='MIN_CODE_VERIFIER_ENTROPY']"
 		[Register ("MIN_CODE_VERIFIER_ENTROPY")]
-		public const int MinCodeVerifierEntropy = (int) 32;
+		public const int MinCodeVerifierEntropy = 32;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='CodeVerifierUtil']/field[@name='MIN_CODE_VERIFIER_LENGTH']"
 		[Register ("MIN_CODE_VERIFIER_LENGTH")]
-		public const int MinCodeVerifierLength = (int) 43;
+		public const int MinCodeVerifierLength = 43;
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

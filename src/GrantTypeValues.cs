@@ -8,15 +8,15 @@ namespace OpenId.AppAuth {
 	public partial class GrantTypeValues : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='GrantTypeValues']/field[@name='AUTHORIZATION_CODE']"
 		[Register ("AUTHORIZATION_CODE")]
-		public const string AuthorizationCode = (string) "authorization_code";
+		public const string AuthorizationCode = "authorization_code";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='GrantTypeValues']/field[@name='IMPLICIT']"
 		[Register ("IMPLICIT")]
-		public const string Implicit = (string) "implicit";
+		public const string Implicit = "implicit";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='GrantTypeValues']/field[@name='REFRESH_TOKEN']"
 		[Register ("REFRESH_TOKEN")]
-		public const string RefreshToken = (string) "refresh_token";
+		public const string RefreshToken = "refresh_token";
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

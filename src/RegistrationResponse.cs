@@ -420,11 +420,11 @@ namespace OpenId.AppAuth {
 			[Register (".ctor", "(Lnet/openid/appauth/RegistrationRequest;)V", "")]
 			public Builder (global::OpenId.AppAuth.RegistrationRequest request) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				if (((object) this).GetType () != typeof (Builder)) {
+				if (GetType () != typeof (Builder)) {
 					SetHandle (
-							global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(Lnet/openid/appauth/RegistrationRequest;)V", new JValue (request)),
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lnet/openid/appauth/RegistrationRequest;)V", new JValue (request)),
 							JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Lnet/openid/appauth/RegistrationRequest;)V", new JValue (request));
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lnet/openid/appauth/RegistrationRequest;)V", new JValue (request));
 					return;
 				}
 
@@ -433,7 +433,7 @@ namespace OpenId.AppAuth {
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lnet_openid_appauth_RegistrationRequest_, new JValue (request)),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Lnet_openid_appauth_RegistrationRequest_, new JValue (request));
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lnet_openid_appauth_RegistrationRequest_, new JValue (request));
 			}
 
 			static IntPtr id_build;
@@ -444,7 +444,7 @@ namespace OpenId.AppAuth {
 				if (id_build == IntPtr.Zero)
 					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lnet/openid/appauth/RegistrationResponse;");
 				try {
-					return global::Java.Lang.Object.GetObject<RegistrationResponse> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_build), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<RegistrationResponse> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -9,15 +9,15 @@ namespace OpenId.AppAuth {
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='ResponseTypeValues']/field[@name='CODE']"
 		[Register ("CODE")]
-		public const string Code = (string) "code";
+		public const string Code = "code";
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='ResponseTypeValues']/field[@name='ID_TOKEN']"
 		[Register ("ID_TOKEN")]
-		public const string IdToken = (string) "id_token";
+		public const string IdToken = "id_token";
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='ResponseTypeValues']/field[@name='TOKEN']"
 		[Register ("TOKEN")]
-		public const string Token = (string) "token";
+		public const string Token = "token";
 
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
@@ -40,15 +40,15 @@ namespace OpenId.AppAuth {
 		[Register (".ctor", "()V", "")]
 		public ResponseTypeValues () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
-				if (((object) this).GetType () != typeof (ResponseTypeValues)) {
+				if (GetType () != typeof (ResponseTypeValues)) {
 					SetHandle (
-							global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "()V", new JValue [0]),
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V", new JValue [0]),
 							JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V", new JValue [0]);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V", new JValue [0]);
 					return;
 				}
 
@@ -57,7 +57,7 @@ namespace OpenId.AppAuth {
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor, new JValue [0]),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor, new JValue [0]);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor, new JValue [0]);
 			} finally {
 			}
 		}

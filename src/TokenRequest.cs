@@ -8,10 +8,10 @@ namespace OpenId.AppAuth {
 	public class TokenRequest : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest']/field[@name='GRANT_TYPE_CLIENT_CREDENTIALS']"
 		[Register ("GRANT_TYPE_CLIENT_CREDENTIALS")]
-		public const string GrantTypeClientCredentials = (string) "client_credentials";
+		public const string GrantTypeClientCredentials = "client_credentials";
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest']/field[@name='GRANT_TYPE_PASSWORD']"
 		[Register ("GRANT_TYPE_PASSWORD")]
-		public const string GrantTypePassword = (string) "password";
+		public const string GrantTypePassword = "password";
 		static IntPtr id_additionalParameters;
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenRequest']/field[@name='additionalParameters']"
 		[Register ("additionalParameters")]

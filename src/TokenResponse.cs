@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Text;
 using Android.Runtime;
 using Android.Content;
-using Android.Runtime;
 using Android.App;
-using Android.Content;
 using Android.OS;
-using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 using Android.Net;
@@ -22,7 +19,7 @@ namespace OpenId.AppAuth
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenResponse']/field[@name='TOKEN_TYPE_BEARER']"
 		[Register ("TOKEN_TYPE_BEARER")]
-		public const string TokenTypeBearer = (string) "bearer";
+		public const string TokenTypeBearer = "bearer";
 		static IntPtr accessToken_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth']/class[@name='TokenResponse']/field[@name='accessToken']"
@@ -249,7 +246,7 @@ namespace OpenId.AppAuth
 					id_getScopeSet = JNIEnv.GetMethodID (class_ref, "getScopeSet", "()Ljava/util/Set;");
 				try {
 
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return Android.Runtime.JavaSet<string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getScopeSet), JniHandleOwnership.TransferLocalRef);
 					else
 						return Android.Runtime.JavaSet<string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScopeSet", "()Ljava/util/Set;")), JniHandleOwnership.TransferLocalRef);
@@ -305,7 +302,7 @@ namespace OpenId.AppAuth
 				id_jsonSerialize = JNIEnv.GetMethodID (class_ref, "jsonSerialize", "()Lorg/json/JSONObject;");
 			try {
 
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<Org.Json.JSONObject> (JNIEnv.CallObjectMethod (Handle, id_jsonSerialize), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<Org.Json.JSONObject> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "jsonSerialize", "()Lorg/json/JSONObject;")), JniHandleOwnership.TransferLocalRef);
@@ -336,7 +333,7 @@ namespace OpenId.AppAuth
 				id_jsonSerializeString = JNIEnv.GetMethodID (class_ref, "jsonSerializeString", "()Ljava/lang/String;");
 			try {
 
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_jsonSerializeString), JniHandleOwnership.TransferLocalRef);
 				else
 					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "jsonSerializeString", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);

@@ -93,7 +93,7 @@ namespace OpenId.AppAuth.Browser {
 			get {
 				if (packageName_jfieldId == IntPtr.Zero)
 					packageName_jfieldId = JNIEnv.GetFieldID (class_ref, "packageName", "Ljava/lang/String;");
-				IntPtr __ret = JNIEnv.GetObjectField (((global::Java.Lang.Object) this).Handle, packageName_jfieldId);
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, packageName_jfieldId);
 				// GetString converts the Java string and, with TransferLocalRef, frees the local
 				// reference; a null Java field yields null.
 				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
@@ -106,7 +106,7 @@ namespace OpenId.AppAuth.Browser {
 				// reference.
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JNIEnv.SetField (((global::Java.Lang.Object) this).Handle, packageName_jfieldId, native_value);
+					JNIEnv.SetField (Handle, packageName_jfieldId, native_value);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -119,7 +119,7 @@ namespace OpenId.AppAuth.Browser {
 			get {
 				if (signatureHashes_jfieldId == IntPtr.Zero)
 					signatureHashes_jfieldId = JNIEnv.GetFieldID (class_ref, "signatureHashes", "Ljava/util/Set;");
-				IntPtr __ret = JNIEnv.GetObjectField (((global::Java.Lang.Object) this).Handle, signatureHashes_jfieldId);
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, signatureHashes_jfieldId);
 				// The Java Set is wrapped as a managed ICollection, and TransferLocalRef gives the
 				// wrapper the local reference to release.
 				return global::Android.Runtime.JavaSet.FromJniHandle (__ret, JniHandleOwnership.TransferLocalRef);
@@ -131,7 +131,7 @@ namespace OpenId.AppAuth.Browser {
 				// local reference is deleted after the store.
 				IntPtr native_value = global::Android.Runtime.JavaSet.ToLocalJniHandle (value);
 				try {
-					JNIEnv.SetField (((global::Java.Lang.Object) this).Handle, signatureHashes_jfieldId, native_value);
+					JNIEnv.SetField (Handle, signatureHashes_jfieldId, native_value);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -144,7 +144,7 @@ namespace OpenId.AppAuth.Browser {
 			get {
 				if (useCustomTab_jfieldId == IntPtr.Zero)
 					useCustomTab_jfieldId = JNIEnv.GetFieldID (class_ref, "useCustomTab", "Ljava/lang/Boolean;");
-				IntPtr __ret = JNIEnv.GetObjectField (((global::Java.Lang.Object) this).Handle, useCustomTab_jfieldId);
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, useCustomTab_jfieldId);
 				// The field holds a boxed Java Boolean, so the result is null when the Java field
 				// holds no object.
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (__ret, JniHandleOwnership.TransferLocalRef);
@@ -156,7 +156,7 @@ namespace OpenId.AppAuth.Browser {
 				// is released below after the store.
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					JNIEnv.SetField (((global::Java.Lang.Object) this).Handle, useCustomTab_jfieldId, native_value);
+					JNIEnv.SetField (Handle, useCustomTab_jfieldId, native_value);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -169,7 +169,7 @@ namespace OpenId.AppAuth.Browser {
 			get {
 				if (version_jfieldId == IntPtr.Zero)
 					version_jfieldId = JNIEnv.GetFieldID (class_ref, "version", "Ljava/lang/String;");
-				IntPtr __ret = JNIEnv.GetObjectField (((global::Java.Lang.Object) this).Handle, version_jfieldId);
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, version_jfieldId);
 				// The version is returned as the raw Java string, with no parsing in this getter.
 				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
 			}
@@ -178,7 +178,7 @@ namespace OpenId.AppAuth.Browser {
 					version_jfieldId = JNIEnv.GetFieldID (class_ref, "version", "Ljava/lang/String;");
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JNIEnv.SetField (((global::Java.Lang.Object) this).Handle, version_jfieldId, native_value);
+					JNIEnv.SetField (Handle, version_jfieldId, native_value);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}

@@ -24,7 +24,7 @@ namespace OpenId.AppAuth.Browser {
 		{
 			// A non-zero handle means this wrapper is already bound to a Java object, so no second
 			// instance is created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -33,7 +33,7 @@ namespace OpenId.AppAuth.Browser {
 					SetHandle (
 							JNIEnv.StartCreateInstance (GetType (), "()V", new JValue [0]),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V", new JValue [0]);
+					JNIEnv.FinishCreateInstance (Handle, "()V", new JValue [0]);
 					return;
 				}
 
@@ -45,7 +45,7 @@ namespace OpenId.AppAuth.Browser {
 				SetHandle (
 						JNIEnv.StartCreateInstance (class_ref, id_ctor, new JValue [0]),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor, new JValue [0]);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor, new JValue [0]);
 			} finally {
 			}
 		}

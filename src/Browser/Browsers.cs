@@ -62,11 +62,11 @@ namespace OpenId.AppAuth.Browser {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='Browsers.Chrome']/field[@name='PACKAGE_NAME']"
 			[Register ("PACKAGE_NAME")]
-			public const string PackageName = (string) "com.android.chrome";
+			public const string PackageName = "com.android.chrome";
 
 			// Metadata.xml XPath constant reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='Browsers.Chrome']/field[@name='SIGNATURE']"
 			[Register ("SIGNATURE")]
-			public const string Signature = (string) "7fmduHKTdHHrlMvldlEqAIlSfii1tl35bxj1OXN5Ve8c4lU6URVu4xtSHc3BVZxS6WWJnxMDhIfQN0N0K2NDJg==";
+			public const string Signature = "7fmduHKTdHHrlMvldlEqAIlSfii1tl35bxj1OXN5Ve8c4lU6URVu4xtSHc3BVZxS6WWJnxMDhIfQN0N0K2NDJg==";
 
 			static IntPtr id_customTab_Ljava_lang_String_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='Browsers.Chrome']/method[@name='customTab' and count(parameter)=1]"
@@ -145,11 +145,11 @@ namespace OpenId.AppAuth.Browser {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='Browsers.Firefox']/field[@name='PACKAGE_NAME']"
 			[Register ("PACKAGE_NAME")]
-			public const string PackageName = (string) "org.mozilla.firefox";
+			public const string PackageName = "org.mozilla.firefox";
 
 			// Metadata.xml XPath constant reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='Browsers.Firefox']/field[@name='SIGNATURE_HASH']"
 			[Register ("SIGNATURE_HASH")]
-			public const string SignatureHash = (string) "2gCe6pR_AO_Q2Vu8Iep-4AsiKNnUHQxu0FaDHO_qa178GByKybdT_BuE8_dYk99G5Uvx_gdONXAOO2EaXidpVQ==";
+			public const string SignatureHash = "2gCe6pR_AO_Q2Vu8Iep-4AsiKNnUHQxu0FaDHO_qa178GByKybdT_BuE8_dYk99G5Uvx_gdONXAOO2EaXidpVQ==";
 
 			static IntPtr id_standaloneBrowser_Ljava_lang_String_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='Browsers.Firefox']/method[@name='standaloneBrowser' and count(parameter)=1]"
@@ -207,11 +207,11 @@ namespace OpenId.AppAuth.Browser {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='Browsers.SBrowser']/field[@name='PACKAGE_NAME']"
 			[Register ("PACKAGE_NAME")]
-			public const string PackageName = (string) "com.sec.android.app.sbrowser";
+			public const string PackageName = "com.sec.android.app.sbrowser";
 
 			// Metadata.xml XPath constant reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='Browsers.SBrowser']/field[@name='SIGNATURE_HASH']"
 			[Register ("SIGNATURE_HASH")]
-			public const string SignatureHash = (string) "ABi2fbt8vkzj7SJ8aD5jc4xJFTDFntdkMrYXL3itsvqY1QIw-dZozdop5rgKNxjbrQAd5nntAGpgh9w84O1Xgg==";
+			public const string SignatureHash = "ABi2fbt8vkzj7SJ8aD5jc4xJFTDFntdkMrYXL3itsvqY1QIw-dZozdop5rgKNxjbrQAd5nntAGpgh9w84O1Xgg==";
 
 			static IntPtr id_customTab_Ljava_lang_String_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='net.openid.appauth.browser']/class[@name='Browsers.SBrowser']/method[@name='customTab' and count(parameter)=1]"
