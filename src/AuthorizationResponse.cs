@@ -289,8 +289,7 @@ namespace OpenId.AppAuth
         static bool n_HasAccessTokenExpired(IntPtr jnienv, IntPtr native__this)
         {
             AuthorizationResponse __this = Java.Lang.Object.GetObject<AuthorizationResponse>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.HasAccessTokenExpired;
-            return __ret;
+            return __this.HasAccessTokenExpired;
         }
 #pragma warning restore 0169
 
@@ -399,8 +398,7 @@ namespace OpenId.AppAuth
         {
             AuthorizationResponse __this = Java.Lang.Object.GetObject<AuthorizationResponse>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             System.Collections.Generic.IDictionary<string, string> additionalExchangeParameters = JavaDictionary<string, string>.FromJniHandle(native_additionalExchangeParameters, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.CreateTokenExchangeRequest(additionalExchangeParameters));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle(__this.CreateTokenExchangeRequest(additionalExchangeParameters));
         }
 #pragma warning restore 0169
 

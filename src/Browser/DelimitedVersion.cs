@@ -63,8 +63,7 @@ namespace OpenId.AppAuth.Browser {
 			global::OpenId.AppAuth.Browser.DelimitedVersion other = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.DelimitedVersion> (native_other, JniHandleOwnership.DoNotTransfer);
 			// The int is returned unchanged, so Java sorting and comparison see exactly the
 			// managed result.
-			int __ret = __this.CompareTo (other);
-			return __ret;
+			return __this.CompareTo (other);
 		}
 #pragma warning restore 0169
 

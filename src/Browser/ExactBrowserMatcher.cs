@@ -61,8 +61,7 @@ namespace OpenId.AppAuth.Browser {
 			// and not released here.
 			global::OpenId.AppAuth.Browser.BrowserDescriptor descriptor = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.BrowserDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
 			// Java receives this bool directly as the outcome of its matches call.
-			bool __ret = __this.Matches (descriptor);
-			return __ret;
+			return __this.Matches (descriptor);
 		}
 #pragma warning restore 0169
 

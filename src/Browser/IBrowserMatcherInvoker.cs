@@ -59,8 +59,7 @@ namespace OpenId.AppAuth.Browser {
 		{
 			global::OpenId.AppAuth.Browser.IBrowserMatcher __this = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.IBrowserMatcher> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::OpenId.AppAuth.Browser.BrowserDescriptor descriptor = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.BrowserDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Matches (descriptor);
-			return __ret;
+			return __this.Matches (descriptor);
 		}
 		#pragma warning restore 0169
 

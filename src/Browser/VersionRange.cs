@@ -82,8 +82,7 @@ namespace OpenId.AppAuth.Browser {
 		{
 			global::OpenId.AppAuth.Browser.VersionRange __this = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.VersionRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string version = JNIEnv.GetString (native_version, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Matches (version);
-			return __ret;
+			return __this.Matches (version);
 		}
 		#pragma warning restore 0169
 
@@ -100,8 +99,7 @@ namespace OpenId.AppAuth.Browser {
 		{
 			global::OpenId.AppAuth.Browser.VersionRange __this = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.VersionRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::OpenId.AppAuth.Browser.DelimitedVersion version = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Browser.DelimitedVersion> (native_version, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Matches (version);
-			return __ret;
+			return __this.Matches (version);
 		}
 		#pragma warning restore 0169
 

@@ -59,8 +59,7 @@ namespace OpenId.AppAuth.Connectivity {
 		{
 			global::OpenId.AppAuth.Connectivity.IConnectionBuilder __this = global::Java.Lang.Object.GetObject<global::OpenId.AppAuth.Connectivity.IConnectionBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Net.Uri uri = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_uri, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OpenConnection (uri));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OpenConnection (uri));
 		}
 		#pragma warning restore 0169
 

@@ -52,8 +52,7 @@ namespace Android.Runtime {
 			Init ();
 			if (wanted == typeof (string) || (wanted == typeof (object) && JNIEnv.IsInstanceOf (value, string_class)))
 				return JNIEnv.GetString (value, JniHandleOwnership.TransferLocalRef);
-			var peer = Java.Lang.Object.GetObject<IJavaObject> (value, JniHandleOwnership.TransferLocalRef);
-			return peer;
+			return Java.Lang.Object.GetObject<IJavaObject> (value, JniHandleOwnership.TransferLocalRef);
 		}
 
 		internal static IntPtr ToJava (object value)
